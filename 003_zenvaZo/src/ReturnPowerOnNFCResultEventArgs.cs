@@ -1,0 +1,16 @@
+using System;
+
+namespace Syvavio.Pro.Sdk.External.Hardware.Reader
+{
+	public class ReturnPowerOnNFCResultEventArgs : EventArgs
+	{
+		private bool p0;
+
+		public bool P0 => p0;
+
+		public ReturnPowerOnNFCResultEventArgs(bool p0)
+		{
+			this.p0 = p0;
+		}
+	}
+}

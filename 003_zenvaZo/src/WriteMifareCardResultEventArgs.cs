@@ -1,0 +1,16 @@
+using System;
+
+namespace Syvavio.Pro.Sdk.External.Hardware.Reader
+{
+	public class WriteMifareCardResultEventArgs : EventArgs
+	{
+		private bool p0;
+
+		public bool P0 => p0;
+
+		public WriteMifareCardResultEventArgs(bool p0)
+		{
+			this.p0 = p0;
+		}
+	}
+}
