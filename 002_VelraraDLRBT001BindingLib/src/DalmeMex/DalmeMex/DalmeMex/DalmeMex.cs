@@ -151,7 +151,7 @@ namespace Com.Velrara.RFIDLibrary
 		}
 
 		[global::Android.Runtime.RegisterAttribute (".ctor", "()V", "")]
-		public DLRFIDBitRate ()
+		public unsafe DLRFIDBitRate ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
@@ -603,7 +603,7 @@ namespace Com.Velrara.RFIDLibrary
 		}
 
 		[global::Android.Runtime.RegisterAttribute (".ctor", "()V", "")]
-		public DLRFIDException ()
+		public unsafe DLRFIDException ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
