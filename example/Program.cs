@@ -6,6 +6,7 @@ static class Program
 {
 	static void Main ()
 	{
+		Section ("001 fiscal register driver (MeltaFen)", MeltaFenSection.Run);
 		Section ("002 RFID reader (DalmeMex)", DalmeMexSection.Run);
 	}
 

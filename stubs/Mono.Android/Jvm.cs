@@ -640,10 +640,27 @@ namespace StandIn
 			}
 		}
 
+		/// <summary>Whether a Java value fits a JNI parameter type, to choose among overloads.</summary>
+		static bool Fits (string type, object value)
+		{
+			switch (type [0]) {
+			case 'Z': return value is bool;
+			case 'I': return value is int;
+			case 'J': return value is long;
+			case 'D': return value is double;
+			case 'F': return value is float;
+			case 'S': return value is short;
+			case 'B': return value is sbyte;
+			case 'C': return value is char;
+			default: return value == null || (type == "Ljava/lang/String;") == (value is string);
+			}
+		}
+
 		static bool CallManaged (JObject target, string name, object[] args, out object result)
 		{
 			result = null;
-			var found = Connectors (target.Peer.GetType ()).Where (c => c.reg.Name == name && ParameterTypes (c.reg.Signature, out _).Count == args.Length).ToList ();
+			var found = Connectors (target.Peer.GetType ()).Where (c => c.reg.Name == name && ParameterTypes (c.reg.Signature, out _).Count == args.Length)
+				.OrderByDescending (c => ParameterTypes (c.reg.Signature, out _).Select ((t, i) => Fits (t, args [i])).Count (fit => fit)).ToList ();
 			if (found.Count == 0)
 				return false;
 			var (reg, method) = found [0];

@@ -4,7 +4,6 @@ using Android.Runtime;
 
 namespace Com.Zendaren.Drivers.Fptr {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.zendaren.drivers.fptr']/interface[@name='IFptr']"
-	[Android.Runtime.Register ("com/zendaren/drivers/fptr/IFptr", DoNotGenerateAcw=true)]
 	internal partial class IFptrInvoker : Java.Lang.Object, IFptr {
 		static IntPtr id_WriteFileToSD;
 		unsafe static Delegate GetWriteFileToSDHandler ()

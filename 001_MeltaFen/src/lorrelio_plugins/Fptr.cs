@@ -3,7 +3,6 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace Com.Zendaren.Drivers.Fptr {
-	[global::Android.Runtime.Register ("com/zendaren/drivers/fptr/Fptr", DoNotGenerateAcw=true)]
 	public partial class FptrX : global::Java.Lang.Object, global::Com.Zendaren.Drivers.Fptr.IFptr {
 
 

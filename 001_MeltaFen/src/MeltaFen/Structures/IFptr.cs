@@ -1,6 +1,4 @@
 using Android.Runtime;
-using Com.Zendaren.Drivers.Fptr.Constants;
-using Com.Zendaren.Drivers.Fptr.LabelTypes;
 using System;
 using Java.Interop;
 using Java.Lang;

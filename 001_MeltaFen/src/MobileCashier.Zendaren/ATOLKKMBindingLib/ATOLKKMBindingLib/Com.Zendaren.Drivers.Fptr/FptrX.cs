@@ -6,7 +6,6 @@ using Java.Interop;
 namespace Com.Zendaren.Drivers.Fptr
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.zendaren.drivers.fptr']/class[@name='Fptr']"
-	[global::Android.Runtime.Register ("com/zendaren/drivers/fptr/Fptr", DoNotGenerateAcw=true)]
 	public partial class FptrX : global::Java.Lang.Object, global::Com.Zendaren.Drivers.Fptr.IFptr {
 
 		[Register ("get_WriteSize", "()I", "GetGet_WriteSizeHandler")]
