@@ -161,6 +161,7 @@ namespace Android.Runtime
 
 		public static IntPtr FindClass (string classname) => Jvm.Class (classname.Replace ('.', '/')).Handle;
 		public static IntPtr FindClass (Type type) => Jvm.Class (Jvm.JavaName (type)).Handle;
+		public static IntPtr FindClass (string classname, ref IntPtr cachedJniClassHandle) => cachedJniClassHandle != IntPtr.Zero ? cachedJniClassHandle : (cachedJniClassHandle = FindClass (classname));
 
 		public static IntPtr GetObjectClass (IntPtr jobject)
 		{

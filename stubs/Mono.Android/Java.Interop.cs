@@ -224,6 +224,7 @@ namespace Java.Interop
 	{
 		public JavaCallableAttribute () { }
 		public JavaCallableAttribute (string name) { Name = name; }
+		public JavaCallableAttribute (string name, string signature, string connector) { Name = name; Signature = signature; }
 		public string Name { get; }
 		public string Signature { get; set; }
 	}

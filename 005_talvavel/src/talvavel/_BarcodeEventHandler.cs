@@ -6,7 +6,7 @@ using Android.Content;
 
 namespace Com.Talvavel.Barcodebase
 {
- public class BarcodeEventHandler
+ public partial class BarcodeEventHandler : Android.OS.Binder, IReaderCallback
  {
      const string TAG = "Barcode.BarcodeEventHandler";
      public  event EventHandler onReceived;

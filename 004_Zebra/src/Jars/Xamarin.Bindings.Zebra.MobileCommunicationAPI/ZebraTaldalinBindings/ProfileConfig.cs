@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace Com.Symbol.Scanning
 {
-    public partial class ProfileConfig
+    public unsafe partial class ProfileConfig
     {
         public sealed partial class CHECK_DIGIT_TYPE : global::Java.Lang.Enum {
             

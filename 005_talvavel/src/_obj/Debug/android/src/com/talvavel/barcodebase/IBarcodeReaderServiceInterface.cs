@@ -3,7 +3,7 @@ using Android.Runtime;
 
 namespace Com.Talvavel.Barcodebase {
 
-	[Register ("com/talvavel/barcodebase/IBarcodeReaderServiceInterface", "", "Com.Talvavel.Barcodebase.IBarcodeReaderServiceInterfaceInvoker")]
+	[Register ("com/talvavel/barcodebase/IBarcodeReaderServiceInterface", "", "Com.Talvavel.Barcodebase.BarcodeReaderServiceInterfaceStubInvoker")]
 	public interface IBarcodeReaderServiceInterface : global::Android.OS.IInterface, global::Android.Runtime.IJavaObject, IDisposable {
 		
 		string LastError {
