@@ -8,6 +8,7 @@ static class Program
 	{
 		Section ("001 fiscal register driver (MeltaFen)", MeltaFenSection.Run);
 		Section ("002 RFID reader (DalmeMex)", DalmeMexSection.Run);
+		Section ("003 payment SDK (zenvaZo)", ZenvaZoSection.Run);
 		Section ("004 scanner, touch and telephony (TalsaLix)", TalsaLixSection.Run);
 		Section ("005 barcode reader service (BarcodeAPI_V1_1_9)", BarcodeApiSection.Run);
 	}

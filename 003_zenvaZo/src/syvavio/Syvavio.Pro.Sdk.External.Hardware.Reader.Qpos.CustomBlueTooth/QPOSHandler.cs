@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace Syvavio.Pro.Sdk.External.Hardware.Reader.Qpos {
 	// Metadata.xml XPath class reference: path="/api/package[@name='syvavio.pro.sdk.external.hardware.reader.qpos']/class[@name='QPOSHandler']"
-	public partial class QPOSHandler : global::Java.Lang.Object, global::Syvavio.Pro.Sdk.External.Hardware.Reader.Qpos.IReaderHandler {
+	public partial class QPOSHandler : global::Java.Lang.Object, global::Syvavio.Pro.Sdk.External.Hardware.Reader.IReaderHandler {
 		// Metadata.xml XPath method reference: path="/api/package[@name='syvavio.pro.sdk.external.hardware.reader.qpos']/class[@name='QPOSHandler']/method[@name='onRequestWaitingUser' and count(parameter)=0]"
 		[Register ("onRequestWaitingUser", "()V", "GetOnRequestWaitingUserHandler")]
 		public virtual unsafe void OnRequestWaitingUser ()

@@ -5,7 +5,7 @@ using Java.Interop;
 namespace Syvavio.Pro.Sdk.External.Hardware.Reader.Ttk
 {
 	[global::Android.Runtime.Register ("syvavio/pro/sdk/external/hardware/reader/ttk/TtkClient", DoNotGenerateAcw=true)]
-	public class TtkClient : global::Java.Lang.Object, global::Syvavio.Pro.Sdk.External.Hardware.Reader.ITtkReaderHandler {
+	public partial class TtkClient : global::Java.Lang.Object, global::Syvavio.Pro.Sdk.External.Hardware.Reader.ITtkReaderHandler {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("syvavio/pro/sdk/external/hardware/reader/ttk/TtkClient", typeof (TtkClient));
 
 		internal static IntPtr java_class_handle;

@@ -48,7 +48,7 @@ namespace Syvavio.Pro.Sdk.External.Hardware.Reader
 		void Stop ();
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='syvavio.pro.sdk.external.hardware.reader']/interface[@name='IExternalAppReaderHandler']/method[@name='void' and count(parameter)=1 and parameter[1][@type='syvavio.pro.sdk.external.ReversePaymentContext']]"
-		[Register ("void", "(Libox/pro/sdk/external/ReversePaymentContext;)Libox/pro/sdk/external/hardware/reader/IExternalAppReaderHandler$PaymentOperationResult;", "GetVoid__Libox_pro_sdk_external_ReversePaymentContext_Handler:Syvavio.Pro.Sdk.External.Hardware.Reader.IExternalAppReaderHandlerInvoker, zenvaZo")]
+		[Register ("void_", "(Libox/pro/sdk/external/ReversePaymentContext;)Libox/pro/sdk/external/hardware/reader/IExternalAppReaderHandler$PaymentOperationResult;", "GetVoid__Libox_pro_sdk_external_ReversePaymentContext_Handler:Syvavio.Pro.Sdk.External.Hardware.Reader.IExternalAppReaderHandlerInvoker, zenvaZo")]
 		ExternalAppReaderHandlerPaymentOperationResult? Void_ (Syvavio.Pro.Sdk.External.ReversePaymentContext? p0);
 
 	}
@@ -350,7 +350,7 @@ namespace Syvavio.Pro.Sdk.External.Hardware.Reader
 			return JNIEnv.ToLocalJniHandle (__ret);
 		}
 
-		[global::Java.Interop.JavaCallableAttribute ("void", "(Libox/pro/sdk/external/ReversePaymentContext;)Libox/pro/sdk/external/hardware/reader/IExternalAppReaderHandler$PaymentOperationResult;", "GetVoid__Libox_pro_sdk_external_ReversePaymentContext_Handler:Syvavio.Pro.Sdk.External.Hardware.Reader.IExternalAppReaderHandlerInvoker, zenvaZo")]
+		[global::Java.Interop.JavaCallableAttribute ("void_", "(Libox/pro/sdk/external/ReversePaymentContext;)Libox/pro/sdk/external/hardware/reader/IExternalAppReaderHandler$PaymentOperationResult;", "GetVoid__Libox_pro_sdk_external_ReversePaymentContext_Handler:Syvavio.Pro.Sdk.External.Hardware.Reader.IExternalAppReaderHandlerInvoker, zenvaZo")]
 		public unsafe global::Syvavio.Pro.Sdk.External.Hardware.Reader.ExternalAppReaderHandlerPaymentOperationResult? Void_ (global::Syvavio.Pro.Sdk.External.ReversePaymentContext? p0)
 		{
 			if (id_void__Libox_pro_sdk_external_ReversePaymentContext_ == IntPtr.Zero)

@@ -4,7 +4,7 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace Syvavio.Pro.Sdk.External.Hardware.Reader.Qpos {
-    public partial class QPOSHandler : global::Java.Lang.Object, global::Syvavio.Pro.Sdk.External.Hardware.Reader.Qpos.IReaderHandler {
+    public partial class QPOSHandler : global::Java.Lang.Object, global::Syvavio.Pro.Sdk.External.Hardware.Reader.IReaderHandler {
         static Delegate GetOnQposIsCardExist_ZHandler ()
         {
             if (cb_onQposIsCardExist_Z == null)

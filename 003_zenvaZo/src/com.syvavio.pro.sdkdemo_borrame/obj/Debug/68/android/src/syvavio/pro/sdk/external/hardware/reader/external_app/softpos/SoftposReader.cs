@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace Syvavio.Pro.Sdk.External.Hardware.Reader.External_app.Softpos {
 	[global::Android.Runtime.RegisterAttribute ("syvavio/pro/sdk/external/hardware/reader/external_app/softpos/SoftposReader", DoNotGenerateAcw=true)]
-	public class SoftposReader : global::Java.Lang.Object, global::Syvavio.Pro.Sdk.External.Hardware.Reader.IExternalAppReaderHandler {
+	public partial class SoftposReader : global::Java.Lang.Object, global::Syvavio.Pro.Sdk.External.Hardware.Reader.IExternalAppReaderHandler {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("syvavio/pro/sdk/external/hardware/reader/external_app/softpos/SoftposReader", typeof (SoftposReader));
 
 		internal static new IntPtr class_ref {
