@@ -115,6 +115,7 @@ public class MeltaFenTests
 		Assert.Equal (0, fptr.Get_ResultCode ());
 		Assert.Equal ("No errors", fptr.Get_ResultDescription ());
 		Assert.Equal (0, fptr.OpenDrawer ());
+		Assert.Equal (ZendarenFptr.LicenceRefused, fptr.SetLicense ());
 		Assert.Equal (0, fptr.Status);
 		Assert.Equal (2, fptr.Get_CheckNumber ());
 		Assert.Equal (K.ChequeStateClosed, fptr.Get_CheckState ());

@@ -18,11 +18,11 @@ namespace StandIn.Libraries
 		// FptrX.InterfaceConsts
 		const int ModeRegistration = 1, ModeReportNoClear = 2, ModeReportClear = 3, ReportZ = 1, ScanerModeAsync = 1, ChequeStateClosed = 0, ChequeStateReturn = 2;
 
-		public const int Ok = 0, NoConnection = -1, BadParam = -2, NotInThisMode = -3, CheckOpen = -4, CheckClosed = -5;
+		public const int Ok = 0, NoConnection = -1, BadParam = -2, NotInThisMode = -3, CheckOpen = -4, CheckClosed = -5, LicenceRefused = -6;
 		static readonly Dictionary<int, string> descriptions = new Dictionary<int, string> {
 			[Ok] = "No errors", [NoConnection] = "No connection", [BadParam] = "Invalid parameter value",
 			[NotInThisMode] = "Not supported in this mode", [CheckOpen] = "A check is open",
-			[CheckClosed] = "No check is open",
+			[CheckClosed] = "No check is open", [LicenceRefused] = "Licence refused",
 		};
 
 		/// <summary>The driver's commands (IFptr methods without arguments answering a result code).</summary>
@@ -178,6 +178,9 @@ namespace StandIn.Libraries
 					return CheckOpen;
 				d.Mode = command == "SetMode" ? Int (self, "Mode") : 0;
 				return Ok;
+			case "SetLicense":
+				// The register's licence is never granted here: the stand-in makes no licence key.
+				return LicenceRefused;
 			case "OpenDrawer":
 				d.DrawerOpened = true;
 				return Ok;
