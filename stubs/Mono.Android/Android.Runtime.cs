@@ -26,7 +26,6 @@ namespace Android.Runtime
 		public string Signature { get; set; }
 		public string Connector { get; set; }
 		public bool DoNotGenerateAcw { get; set; }
-		public int ApiSince { get; set; }
 		public bool IsInterface { get; set; }
 	}
 
@@ -51,7 +50,6 @@ namespace Android.Runtime
 	{
 		[FieldOffset (0)] JniArgumentValue value;
 
-		public static JValue Zero = new JValue (IntPtr.Zero);
 
 		public JValue (bool value) { this.value = new JniArgumentValue (value); }
 		public JValue (sbyte value) { this.value = new JniArgumentValue (value); }
@@ -72,12 +70,10 @@ namespace Android.Runtime
 
 	public static unsafe class JNIEnv
 	{
-		static object[] Args (IntPtr method, JValue* args) => Jvm.ReadArguments (Jvm_Member (method).Signature, (JniArgumentValue*) args);
-		static JMember Jvm_Member (IntPtr id) => Jvm.MemberOf (id);
-
+		static object[] Args (IntPtr method, JValue* args) => Jvm.ReadArguments (Jvm.MemberOf (method).Signature, (JniArgumentValue*) args);
 		static object Call (IntPtr target, IntPtr method, JValue* args)
 		{
-			var m = Jvm_Member (method);
+			var m = Jvm.MemberOf (method);
 			return Jvm.Invoke (Jvm.FromHandle (target), m.Name, m.Signature, Args (method, args));
 		}
 
@@ -109,25 +105,20 @@ namespace Android.Runtime
 		public static void CallNonvirtualVoidMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) => Call (jobject, jmethod, parms);
 		public static bool CallNonvirtualBooleanMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => (bool) Call (jobject, jmethod, parms);
 		public static bool CallNonvirtualBooleanMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) => (bool) Call (jobject, jmethod, parms);
-		public static int CallNonvirtualIntMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => (int) Call (jobject, jmethod, parms);
-		public static int CallNonvirtualIntMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) => (int) Call (jobject, jmethod, parms);
 		public static IntPtr CallNonvirtualObjectMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => (IntPtr) Call (jobject, jmethod, parms);
 		public static IntPtr CallNonvirtualObjectMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) => (IntPtr) Call (jobject, jmethod, parms);
 
-		public static void CallStaticVoidMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => Call (jclass, jmethod, parms);
-		public static void CallStaticVoidMethod (IntPtr jclass, IntPtr jmethod, params JValue[] parms) => Call (jclass, jmethod, parms);
 		public static IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => (IntPtr) Call (jclass, jmethod, parms);
 		public static IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod, params JValue[] parms) => (IntPtr) Call (jclass, jmethod, parms);
 
 		public static IntPtr GetObjectField (IntPtr jobject, IntPtr jfieldID)
 		{
-			var f = Jvm_Member (jfieldID);
+			var f = Jvm.MemberOf (jfieldID);
 			return Jvm.ToHandle (Jvm.ReadField (Jvm.FromHandle (jobject), f.Name, f.Signature));
 		}
 
 		public static IntPtr GetStaticObjectField (IntPtr jclass, IntPtr jfieldID) => GetObjectField (jclass, jfieldID);
 
-		public static void SetField (IntPtr jobject, IntPtr jfieldID, IntPtr value) => Jvm.WriteField (Jvm.FromHandle (jobject), Jvm_Member (jfieldID).Name, Jvm.FromHandle (value));
 
 		public static IntPtr NewObject (IntPtr jclass, IntPtr jmethod, JValue* parms) =>
 			Jvm.New (((JClass) Jvm.FromHandle (jclass)).Name, Args (jmethod, parms)).Handle;
@@ -160,7 +151,6 @@ namespace Android.Runtime
 		public static void FinishCreateInstance (IntPtr instance, IntPtr jclass, IntPtr constructorId, params JValue[] constructorParameters) { }
 
 		public static IntPtr FindClass (string classname) => Jvm.Class (classname.Replace ('.', '/')).Handle;
-		public static IntPtr FindClass (Type type) => Jvm.Class (Jvm.JavaName (type)).Handle;
 		public static IntPtr FindClass (string classname, ref IntPtr cachedJniClassHandle) => cachedJniClassHandle != IntPtr.Zero ? cachedJniClassHandle : (cachedJniClassHandle = FindClass (classname));
 
 		public static IntPtr GetObjectClass (IntPtr jobject)
@@ -197,7 +187,6 @@ namespace Android.Runtime
 		public static IntPtr NewGlobalRef (IntPtr jobject) => jobject;
 		public static void DeleteGlobalRef (IntPtr jobject) { }
 		public static void DeleteLocalRef (IntPtr jobject) { }
-		public static void DeleteWeakGlobalRef (IntPtr jobject) { }
 
 		public static IntPtr NewArray<T> (T[] array) => array == null ? IntPtr.Zero : Jvm.ToHandle (Jvm.ToJava (array));
 

@@ -124,28 +124,21 @@ namespace Java.Interop
 		public void InvokeVirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Invoke (encodedMember, self, parameters);
 		public bool InvokeVirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (bool) Invoke (encodedMember, self, parameters);
 		public sbyte InvokeVirtualSByteMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (sbyte) Invoke (encodedMember, self, parameters);
-		public char InvokeVirtualCharMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (char) Invoke (encodedMember, self, parameters);
 		public short InvokeVirtualInt16Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (short) Invoke (encodedMember, self, parameters);
 		public int InvokeVirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (int) Invoke (encodedMember, self, parameters);
 		public long InvokeVirtualInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (long) Invoke (encodedMember, self, parameters);
-		public float InvokeVirtualSingleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (float) Invoke (encodedMember, self, parameters);
 		public double InvokeVirtualDoubleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (double) Invoke (encodedMember, self, parameters);
 		public JniObjectReference InvokeVirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Ref (Invoke (encodedMember, self, parameters));
 
 		public void InvokeAbstractVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Invoke (encodedMember, self, parameters);
 		public bool InvokeAbstractBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (bool) Invoke (encodedMember, self, parameters);
 		public sbyte InvokeAbstractSByteMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (sbyte) Invoke (encodedMember, self, parameters);
-		public char InvokeAbstractCharMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (char) Invoke (encodedMember, self, parameters);
 		public short InvokeAbstractInt16Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (short) Invoke (encodedMember, self, parameters);
 		public int InvokeAbstractInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (int) Invoke (encodedMember, self, parameters);
-		public long InvokeAbstractInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (long) Invoke (encodedMember, self, parameters);
-		public float InvokeAbstractSingleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (float) Invoke (encodedMember, self, parameters);
-		public double InvokeAbstractDoubleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (double) Invoke (encodedMember, self, parameters);
 		public JniObjectReference InvokeAbstractObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Ref (Invoke (encodedMember, self, parameters));
 
 		public void InvokeNonvirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Invoke (encodedMember, self, parameters);
 		public bool InvokeNonvirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (bool) Invoke (encodedMember, self, parameters);
-		public int InvokeNonvirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (int) Invoke (encodedMember, self, parameters);
 		public JniObjectReference InvokeNonvirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Ref (Invoke (encodedMember, self, parameters));
 	}
 
@@ -162,10 +155,6 @@ namespace Java.Interop
 		}
 
 		public void InvokeVoidMethod (string encodedMember, JniArgumentValue* parameters) => Invoke (encodedMember, parameters);
-		public bool InvokeBooleanMethod (string encodedMember, JniArgumentValue* parameters) => (bool) Invoke (encodedMember, parameters);
-		public int InvokeInt32Method (string encodedMember, JniArgumentValue* parameters) => (int) Invoke (encodedMember, parameters);
-		public long InvokeInt64Method (string encodedMember, JniArgumentValue* parameters) => (long) Invoke (encodedMember, parameters);
-		public double InvokeDoubleMethod (string encodedMember, JniArgumentValue* parameters) => (double) Invoke (encodedMember, parameters);
 		public JniObjectReference InvokeObjectMethod (string encodedMember, JniArgumentValue* parameters) =>
 			new JniObjectReference ((IntPtr) Invoke (encodedMember, parameters), JniObjectReferenceType.Local);
 	}
@@ -190,15 +179,11 @@ namespace Java.Interop
 
 		public bool GetBooleanValue (string encodedMember, IJavaPeerable self) => (bool) Read (encodedMember, self);
 		public int GetInt32Value (string encodedMember, IJavaPeerable self) => (int) Read (encodedMember, self);
-		public long GetInt64Value (string encodedMember, IJavaPeerable self) => (long) Read (encodedMember, self);
-		public double GetDoubleValue (string encodedMember, IJavaPeerable self) => (double) Read (encodedMember, self);
 		public JniObjectReference GetObjectValue (string encodedMember, IJavaPeerable self) =>
 			new JniObjectReference ((IntPtr) Read (encodedMember, self), JniObjectReferenceType.Local);
 
 		public void SetValue (string encodedMember, IJavaPeerable self, bool value) => Write (encodedMember, self, value);
 		public void SetValue (string encodedMember, IJavaPeerable self, int value) => Write (encodedMember, self, value);
-		public void SetValue (string encodedMember, IJavaPeerable self, long value) => Write (encodedMember, self, value);
-		public void SetValue (string encodedMember, IJavaPeerable self, double value) => Write (encodedMember, self, value);
 		public void SetValue (string encodedMember, IJavaPeerable self, JniObjectReference value) => Write (encodedMember, self, Jvm.FromHandle (value.Handle));
 	}
 
@@ -214,8 +199,6 @@ namespace Java.Interop
 			return Jvm.ForReturn (type, Jvm.ReadField (Jvm.Class (members.JniPeerTypeName), name, type));
 		}
 
-		public bool GetBooleanValue (string encodedMember) => (bool) Read (encodedMember);
-		public int GetInt32Value (string encodedMember) => (int) Read (encodedMember);
 		public JniObjectReference GetObjectValue (string encodedMember) => new JniObjectReference ((IntPtr) Read (encodedMember), JniObjectReferenceType.Local);
 	}
 

@@ -53,7 +53,6 @@ namespace Java.Lang
 
 		public static T GetObject<T> (IntPtr handle, JniHandleOwnership transfer) where T : class => Jvm.GetObject<T> (handle);
 		public static T GetObject<T> (IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer) where T : class => Jvm.GetObject<T> (handle);
-		public static object GetObject (IntPtr handle, JniHandleOwnership transfer, Type type) => Jvm.GetObject (handle, type);
 	}
 
 	[Register ("java/lang/Throwable", DoNotGenerateAcw = true)]

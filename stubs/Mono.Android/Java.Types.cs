@@ -59,7 +59,6 @@ namespace Java.Util
 	public partial class LinkedHashMap : Java.Lang.Object
 	{
 		protected LinkedHashMap (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public LinkedHashMap () : base (Jvm.New ("java/util/LinkedHashMap").Handle, JniHandleOwnership.TransferLocalRef) { }
 	}
 
 	[Register ("java/util/Map$Entry", "", "")]
@@ -99,7 +98,6 @@ namespace Org.Json
 	public partial class JSONObject : Java.Lang.Object
 	{
 		protected JSONObject (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public JSONObject () : base (Jvm.New ("org/json/JSONObject").Handle, JniHandleOwnership.TransferLocalRef) { }
 	}
 }
 
