@@ -68,7 +68,9 @@ public class MeltaFenTests
 		Assert.Equal (0, copy.Put_DeviceSettings (fptr.Get_DeviceSettings ()));
 		Assert.Equal ("00:1B:10:A0:33:7C", copy.Get_DeviceSingleSetting (K.SettingMacaddress));
 		fptr.Destroy ();
-		Assert.Equal (K.SettingPortBluetooth, fptr.Get_DeviceSingleSetting (K.SettingPort));
+		Assert.False (fptr.Get_DeviceEnabled ());
+		Assert.Equal (ZendarenFptr.NoConnection, fptr.Put_DeviceEnabled (true));
+		Assert.Equal (ZendarenFptr.NoConnection, fptr.Beep ());
 	}
 
 	[Fact]
@@ -137,6 +139,7 @@ public class MeltaFenTests
 		var fptr = Connected (new FptrX ());
 		Assert.Equal (ZendarenFptr.NotInThisMode, fptr.OpenCheck ()); // still in the select mode
 		Assert.Equal (ZendarenFptr.CheckClosed, fptr.Registration ());
+		Assert.Equal (ZendarenFptr.CheckClosed, fptr.Storno ());
 		fptr.Put_Mode (K.ModeRegistration);
 		fptr.SetMode ();
 		fptr.Put_CheckType (0);

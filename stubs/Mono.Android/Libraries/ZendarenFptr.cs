@@ -42,6 +42,10 @@ namespace StandIn.Libraries
 			"SetValue Sound Storno StornoPayment StornoTax SummTax TechZero TestConnector WriteData WriteFileToSD WriteFiscalProperty WriteModem " +
 			"WritePinPad WriteWiFi";
 
+		/// <summary>The commands on a receipt's contents besides Registration and Payment: refused, as they are, while no check is open.</summary>
+		const string CheckCommands = "Annulate Buy BuyAnnulate BuyCorrection BuyReturn BuyReturnCorrection Charge Correction Discount " +
+			"ResetChargeDiscount Return ReturnCorrection Storno StornoPayment StornoTax SummTax";
+
 		/// <summary>A driver object and the fiscal register behind it.</summary>
 		sealed class Driver
 		{
@@ -80,7 +84,9 @@ namespace StandIn.Libraries
 				Jvm.Define (fptr, "presetLogLvl", (self, a) => presetLogLvl = (int) a [0]);
 				Jvm.Define (fptr, "create", (self, a) => Of (self).Context = a [0]);
 				Jvm.Define (fptr, "destroy", (self, a) => {
-					Of (self).Enabled = false;
+					// A destroyed driver is as one never created: not enabled, and no context to enable it again.
+					self ["DeviceEnabled"] = Of (self).Enabled = false;
+					Of (self).Context = null;
 					lock (drivers)
 						drivers.Remove (self);
 					return null;
@@ -231,7 +237,7 @@ namespace StandIn.Libraries
 				d.DocNumber++;
 				return Ok;
 			}
-			return Ok;
+			return !open && CheckCommands.Split (' ').Contains (command) ? CheckClosed : Ok;
 		}
 	}
 }
