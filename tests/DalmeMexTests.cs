@@ -26,6 +26,9 @@ public class DalmeMexTests
 		Java.Lang.Object.GetObject<DLRFIDTag> (VelraraRfid.ReadTag (address, new VelraraRfid.Tag { Id = id, Rssi = -52, Antenna = "Ant1", Source = source,
 			Seen = new DateTime (2026, 3, 1, 12, 0, 0, DateTimeKind.Utc) }), JniHandleOwnership.DoNotTransfer);
 
+	static Android.Bluetooth.BluetoothSocket Socket (string address) =>
+		Java.Lang.Object.GetObject<Android.Bluetooth.BluetoothSocket> (VelraraRfid.BluetoothSocket (address), JniHandleOwnership.DoNotTransfer);
+
 	[Fact] // R1
 	public void Connect_reads_the_identity_of_the_reader_at_that_address ()
 	{
@@ -36,6 +39,12 @@ public class DalmeMexTests
 		Assert.Equal (87, reader.BatteryLevel);
 		var e = Assert.Throws<DLRFIDException> (() => new DLRFIDReader ().Connect (DLRFIDPort.DlrfidRs232, "/dev/ttyNOBODY"));
 		Assert.Contains ("/dev/ttyNOBODY", e.Error);
+		VelraraRfid.PlaceReader ("00:1A:7D:DA:71:13", "DL-BT001", "SN-BT", "2.4.2", 64, 0);
+		var bt = new DLRFIDReader ();
+		bt.Connect (Socket ("00:1A:7D:DA:71:13"));
+		Assert.Equal (("SN-BT", "2.4.2", 64), (bt.ReaderInfo.SerialNumber, bt.FirmwareRelease, bt.BatteryLevel));
+		e = Assert.Throws<DLRFIDException> (() => new DLRFIDReader ().Connect (Socket ("00:1A:7D:DA:71:99")));
+		Assert.Contains ("00:1A:7D:DA:71:99", e.Error);
 	}
 
 	[Fact] // R2
@@ -75,6 +84,7 @@ public class DalmeMexTests
 		var channel = reader.CreateChannel ("Ch1", DLRFIDChannelReservedType.StandardChannel, 0);
 		var trigger = reader.CreateTrigger ("Trig1", 1);
 		Assert.Equal (("Ch1", "Trig1", "Source_1"), (channel.Name, trigger.Name, source.ToString ()));
+		Assert.Same (DLRFIDChannelReservedType.RememberLastTag, reader.CreateChannel ("Ch2", "RememberLastTag", 0).ChannelType);
 		channel.AddSource (source);
 		channel.AddTrigger (trigger);
 		Assert.True (channel.IsSourcePresent (source) && channel.IsTriggerPresent (trigger));
@@ -90,7 +100,7 @@ public class DalmeMexTests
 	public void A_reader_refuses_a_second_channel_or_trigger_of_the_same_name ()
 	{
 		var reader = Connected ("reader-r3b:1001");
-		Assert.True (reader.CreateChannel ("Ch", "Standard", 0).ChannelStatus);
+		Assert.True (reader.CreateChannel ("Ch", "StandardChannel", 0).ChannelStatus);
 		Assert.Throws<DLRFIDException> (() => reader.CreateChannel ("Ch", DLRFIDChannelReservedType.RememberLastTag, 0));
 		reader.CreateTrigger ("T", 0);
 		Assert.Throws<DLRFIDException> (() => reader.CreateTrigger ("T", 1));

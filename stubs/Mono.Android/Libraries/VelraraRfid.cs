@@ -37,7 +37,7 @@ namespace StandIn.Libraries
 		static readonly List<JObject> receivers = new List<JObject> ();
 		static readonly Dictionary<string, JObject> sources = new Dictionary<string, JObject> ();
 
-		/// <summary>Places a reader that answers at this address (a serial port name or host:port).</summary>
+		/// <summary>Places a reader that answers at this address (a serial port name, host:port or Bluetooth address).</summary>
 		public static Reader PlaceReader (string address, string model, string serialNumber, string firmware, int batteryLevel, int ioDirection)
 		{
 			lock (readers)
@@ -46,6 +46,14 @@ namespace StandIn.Libraries
 
 		/// <summary>The reader at this address reads a tag in its field and hands over the Java DLRFIDTag it made.</summary>
 		public static IntPtr ReadTag (string address, Tag tag) => MakeTag (ReaderAt (address) ?? throw new ArgumentException ("No reader at " + address), tag).Handle;
+
+		/// <summary>Hands over the Java BluetoothSocket to this Bluetooth address, whether or not a reader answers there.</summary>
+		public static IntPtr BluetoothSocket (string address)
+		{
+			var socket = Jvm.New ("android/bluetooth/BluetoothSocket");
+			socket ["address"] = address;
+			return socket.Handle;
+		}
 
 		/// <summary>The reader at this address pushes one notification per tag to the receivers listening on the port;
 		/// returns how many listeners were called.</summary>
@@ -126,6 +134,11 @@ namespace StandIn.Libraries
 				self.State = ReaderAt ((string) a [1]) ?? throw Fail ("No reader answers at " + a [1]);
 				return null;
 			});
+			Jvm.Define (R, "Connect.(Landroid/bluetooth/BluetoothSocket;)V", (self, a) => {
+				var address = (a [0] as JObject)? ["address"];
+				self.State = ReaderAt ((string) address) ?? throw Fail ("No reader answers at " + address);
+				return null;
+			});
 			foreach (var setting in new[] { "Power", "RFRegulation", "RFChannel", "BitRate", "Protocol", "LBTMode", "EventMode", "IO" }) {
 				Jvm.Define (R, "Set" + setting, (self, a) => Connected (self).Settings [setting] = a [0]);
 				Jvm.Define (R, "Get" + setting, (self, a) => Connected (self).Settings.GetValueOrDefault (setting));
@@ -141,7 +154,7 @@ namespace StandIn.Libraries
 					throw Fail ("Channel already defined: " + name);
 				var ch = Jvm.New (Lib + "DLRFIDChannel");
 				ch ["Name"] = name;
-				ch ["ChannelType"] = a [1] as JObject;
+				ch ["ChannelType"] = a [1] is string type ? Jvm.CallStatic (Lib + "DLRFIDChannelReservedType", "valueOf", type) : a [1];
 				ch ["ChannelStatus"] = true;
 				ch ["sources"] = new List<JObject> ();
 				ch ["triggers"] = new List<JObject> ();
