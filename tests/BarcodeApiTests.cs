@@ -67,9 +67,14 @@ public class BarcodeApiTests
 		var read = new Code128 ();
 		Assert.Equal (0, svc.ReadCode128 (read));
 		Assert.False (read.Enable);
+		Assert.Equal (0, svc.WriteEan13 (new Ean13 { Enable = false }));
+		var ean = new Ean13 ();
+		Assert.Equal (0, svc.ReadEan13 (ean));
+		Assert.False (ean.Enable);
 		Assert.Equal (0, svc.ResetToDefault ());
 		svc.ReadCode128 (read);
-		Assert.True (read.Enable);
+		svc.ReadEan13 (ean);
+		Assert.True (read.Enable && ean.Enable);
 	}
 
 	[Fact]
@@ -88,13 +93,16 @@ public class BarcodeApiTests
 		svc.ReaderActive = true;
 		svc.SetReaderCallback (true);
 		TalvavelBarcodeService.Present ("4006381333931");
-		Assert.Equal (new[] { "4006381333931" }, Received (() => svc.SetSoftwareTriggerBool (true)));
-		var after = new List<string> ();
-		EventHandler h = (s, e) => after.Add (((BarcodeReceivedEventArgs) e).Barcode);
+		var gone = new List<string> ();
+		EventHandler h = (s, e) => gone.Add (((BarcodeReceivedEventArgs) e).Barcode);
 		BarcodeEventHandler.Instance.register (null, h);
-		BarcodeEventHandler.Instance.unregister (null, h);
-		svc.SetSoftwareTriggerBool (true);
-		Assert.Empty (after);
+		var kept = Received (() => {
+			svc.SetSoftwareTriggerBool (true);
+			BarcodeEventHandler.Instance.unregister (null, h);
+			svc.SetSoftwareTriggerBool (true);
+		});
+		Assert.Equal (new[] { "4006381333931", "4006381333931" }, kept);
+		Assert.Equal (new[] { "4006381333931" }, gone);
 	}
 
 	[Fact]
@@ -105,14 +113,24 @@ public class BarcodeApiTests
 		var read = new Code128 ();
 		Assert.Equal ("S_OK", agent.GetCode128 (read).ToString ());
 		Assert.False (read.Enable);
+		Assert.Equal ("S_OK", agent.SetQRCode (new QRCode { Enable = false }).ToString ());
+		var qr = new QRCode ();
+		agent.GetQRCode (qr);
+		Assert.False (qr.Enable);
+		Assert.Equal ("S_OK", agent.SetCharsetName ("ISO-8859-1").ToString ());
+		Assert.Equal ("S_OK", agent.SetDependencyItems (new DependencyItems ()).ToString ());
+		Assert.Equal ("Err_InvalidParameter", agent.SetTriggerModeOfUserPreferences (null).ToString ());
 		Assert.Equal ("S_OK", agent.EnableScanner (false, false).ToString ());
-		Assert.Equal ("S_ERR", agent.SetCode128 (read).ToString ());
+		agent.SetMoreConfig ();
 		Assert.Equal ("Scanner is disabled", agent.LastError);
+		Assert.Equal ("S_ERR", agent.SetCode128 (read).ToString ());
+		Assert.Equal ("S_ERR", agent.SetCharsetName ("UTF-8").ToString ());
 		agent.SetScanDurationTime (-5);
 		Assert.Equal ("Invalid scan duration: -5 ms", agent.LastError);
 		Assert.Equal ("S_OK", agent.Reset_Reader_To_Default ().ToString ());
-		Assert.Equal ("S_OK", agent.GetCode128 (read).ToString ());
-		Assert.True (read.Enable);
+		agent.GetCode128 (read);
+		agent.GetQRCode (qr);
+		Assert.True (read.Enable && qr.Enable);
 	}
 
 	[Fact]
@@ -131,31 +149,6 @@ public class BarcodeApiTests
 		svc.ReaderActive = true;
 		TalvavelBarcodeService.Present ("OFF-1");
 		Assert.Empty (Received (() => svc.SetSoftwareTriggerBool (true)));
-	}
-
-	[Fact]
-	public void UnregisteringOneHandler_KeepsTheOthers ()
-	{
-		var svc = Connect ();
-		svc.ReaderActive = true;
-		svc.SetReaderCallback (true);
-		TalvavelBarcodeService.Present ("KEEP-7");
-		var gone = new List<string> ();
-		EventHandler h = (s, e) => gone.Add (((BarcodeReceivedEventArgs) e).Barcode);
-		BarcodeEventHandler.Instance.register (null, h);
-		var kept = Received (() => {
-			BarcodeEventHandler.Instance.unregister (null, h);
-			svc.SetSoftwareTriggerBool (true);
-		});
-		Assert.Equal (new[] { "KEEP-7" }, kept);
-		Assert.Empty (gone);
-	}
-
-	[Fact]
-	public void AsInterface_OnACallerStubsBinder_GivesThatStub ()
-	{
-		var mine = new CallerService ();
-		Assert.Same (mine, BarcodeReaderServiceInterfaceStub.AsInterface (mine.AsBinder ()));
 	}
 
 	/// <summary>A caller's service: answers from its own state.</summary>

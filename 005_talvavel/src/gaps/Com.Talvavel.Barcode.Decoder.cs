@@ -1,7 +1,8 @@
 // Fills a gap of 005: the com.talvavel.barcode.decoder types that IAgent and the service interface
 // name: ClResult (the Java enum of results most IAgent methods return), Decoders (the symbology
 // switches passed to and from the Java side) and TriggerType (the Java enum of trigger modes).
-// No member of them is called from C#: registration, peer members and activation constructor.
+// Each has its registration, peer members and activation constructor; Decoders, which a caller
+// makes, also its public constructor.
 using System;
 using Android.Runtime;
 using Java.Interop;
@@ -24,6 +25,19 @@ namespace Com.Talvavel.Barcode.Decoder {
 		protected override IntPtr ThresholdClass { get { return _members.JniPeerType.PeerReference.Handle; } }
 		protected override global::System.Type ThresholdType { get { return _members.ManagedPeerType; } }
 		protected Decoders (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		[Register (".ctor", "()V", "")]
+		public unsafe Decoders () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			const string __id = "()V";
+
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				return;
+
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance (__id, this, null);
+		}
 	}
 
 	[global::Android.Runtime.Register ("com/talvavel/barcode/decoder/TriggerType", DoNotGenerateAcw=true)]

@@ -1,7 +1,7 @@
 // Fills a gap of 005: the com.talvavel.barcode.decoderparams classes that IAgent and the service
 // interface pass to and from the Java side (symbology, notification, output and user-preference
-// settings). Each has its registration, its peer members and its activation constructor; a public
-// constructor and a field (the settings' enable switch) only where a caller uses them.
+// settings). Each has its registration, its peer members, its activation constructor and the
+// public constructor a caller makes it with; each symbology also has its enable switch.
 using System;
 using Android.Runtime;
 using Java.Interop;
@@ -15,6 +15,34 @@ namespace Com.Talvavel.Barcode.Decoderparams {
 		protected override IntPtr ThresholdClass { get { return _members.JniPeerType.PeerReference.Handle; } }
 		protected override global::System.Type ThresholdType { get { return _members.ManagedPeerType; } }
 		protected AustralianPostal (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		[Register (".ctor", "()V", "")]
+		public unsafe AustralianPostal () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			const string __id = "()V";
+
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				return;
+
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance (__id, this, null);
+		}
+
+		[Register ("enable")]
+		public bool Enable {
+			get {
+				const string __id = "enable.Z";
+
+				var __v = _members.InstanceFields.GetBooleanValue (__id, this);
+				return __v;
+			}
+			set {
+				const string __id = "enable.Z";
+
+				_members.InstanceFields.SetValue (__id, this, value);
+			}
+		}
 	}
 
 	[global::Android.Runtime.Register ("com/talvavel/barcode/decoderparams/Aztec", DoNotGenerateAcw=true)]
@@ -24,6 +52,34 @@ namespace Com.Talvavel.Barcode.Decoderparams {
 		protected override IntPtr ThresholdClass { get { return _members.JniPeerType.PeerReference.Handle; } }
 		protected override global::System.Type ThresholdType { get { return _members.ManagedPeerType; } }
 		protected Aztec (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		[Register (".ctor", "()V", "")]
+		public unsafe Aztec () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			const string __id = "()V";
+
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				return;
+
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance (__id, this, null);
+		}
+
+		[Register ("enable")]
+		public bool Enable {
+			get {
+				const string __id = "enable.Z";
+
+				var __v = _members.InstanceFields.GetBooleanValue (__id, this);
+				return __v;
+			}
+			set {
+				const string __id = "enable.Z";
+
+				_members.InstanceFields.SetValue (__id, this, value);
+			}
+		}
 	}
 
 	[global::Android.Runtime.Register ("com/talvavel/barcode/decoderparams/Chinese2Of5", DoNotGenerateAcw=true)]
@@ -33,6 +89,34 @@ namespace Com.Talvavel.Barcode.Decoderparams {
 		protected override IntPtr ThresholdClass { get { return _members.JniPeerType.PeerReference.Handle; } }
 		protected override global::System.Type ThresholdType { get { return _members.ManagedPeerType; } }
 		protected Chinese2Of5 (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		[Register (".ctor", "()V", "")]
+		public unsafe Chinese2Of5 () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			const string __id = "()V";
+
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				return;
+
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance (__id, this, null);
+		}
+
+		[Register ("enable")]
+		public bool Enable {
+			get {
+				const string __id = "enable.Z";
+
+				var __v = _members.InstanceFields.GetBooleanValue (__id, this);
+				return __v;
+			}
+			set {
+				const string __id = "enable.Z";
+
+				_members.InstanceFields.SetValue (__id, this, value);
+			}
+		}
 	}
 
 	[global::Android.Runtime.Register ("com/talvavel/barcode/decoderparams/Codabar", DoNotGenerateAcw=true)]
@@ -42,6 +126,34 @@ namespace Com.Talvavel.Barcode.Decoderparams {
 		protected override IntPtr ThresholdClass { get { return _members.JniPeerType.PeerReference.Handle; } }
 		protected override global::System.Type ThresholdType { get { return _members.ManagedPeerType; } }
 		protected Codabar (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		[Register (".ctor", "()V", "")]
+		public unsafe Codabar () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			const string __id = "()V";
+
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				return;
+
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance (__id, this, null);
+		}
+
+		[Register ("enable")]
+		public bool Enable {
+			get {
+				const string __id = "enable.Z";
+
+				var __v = _members.InstanceFields.GetBooleanValue (__id, this);
+				return __v;
+			}
+			set {
+				const string __id = "enable.Z";
+
+				_members.InstanceFields.SetValue (__id, this, value);
+			}
+		}
 	}
 
 	[global::Android.Runtime.Register ("com/talvavel/barcode/decoderparams/Code11", DoNotGenerateAcw=true)]
@@ -51,6 +163,34 @@ namespace Com.Talvavel.Barcode.Decoderparams {
 		protected override IntPtr ThresholdClass { get { return _members.JniPeerType.PeerReference.Handle; } }
 		protected override global::System.Type ThresholdType { get { return _members.ManagedPeerType; } }
 		protected Code11 (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		[Register (".ctor", "()V", "")]
+		public unsafe Code11 () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			const string __id = "()V";
+
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				return;
+
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance (__id, this, null);
+		}
+
+		[Register ("enable")]
+		public bool Enable {
+			get {
+				const string __id = "enable.Z";
+
+				var __v = _members.InstanceFields.GetBooleanValue (__id, this);
+				return __v;
+			}
+			set {
+				const string __id = "enable.Z";
+
+				_members.InstanceFields.SetValue (__id, this, value);
+			}
+		}
 	}
 
 	[global::Android.Runtime.Register ("com/talvavel/barcode/decoderparams/Code128", DoNotGenerateAcw=true)]
@@ -97,6 +237,34 @@ namespace Com.Talvavel.Barcode.Decoderparams {
 		protected override IntPtr ThresholdClass { get { return _members.JniPeerType.PeerReference.Handle; } }
 		protected override global::System.Type ThresholdType { get { return _members.ManagedPeerType; } }
 		protected Code39 (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		[Register (".ctor", "()V", "")]
+		public unsafe Code39 () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			const string __id = "()V";
+
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				return;
+
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance (__id, this, null);
+		}
+
+		[Register ("enable")]
+		public bool Enable {
+			get {
+				const string __id = "enable.Z";
+
+				var __v = _members.InstanceFields.GetBooleanValue (__id, this);
+				return __v;
+			}
+			set {
+				const string __id = "enable.Z";
+
+				_members.InstanceFields.SetValue (__id, this, value);
+			}
+		}
 	}
 
 	[global::Android.Runtime.Register ("com/talvavel/barcode/decoderparams/Code93", DoNotGenerateAcw=true)]
@@ -106,6 +274,34 @@ namespace Com.Talvavel.Barcode.Decoderparams {
 		protected override IntPtr ThresholdClass { get { return _members.JniPeerType.PeerReference.Handle; } }
 		protected override global::System.Type ThresholdType { get { return _members.ManagedPeerType; } }
 		protected Code93 (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		[Register (".ctor", "()V", "")]
+		public unsafe Code93 () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			const string __id = "()V";
+
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				return;
+
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance (__id, this, null);
+		}
+
+		[Register ("enable")]
+		public bool Enable {
+			get {
+				const string __id = "enable.Z";
+
+				var __v = _members.InstanceFields.GetBooleanValue (__id, this);
+				return __v;
+			}
+			set {
+				const string __id = "enable.Z";
+
+				_members.InstanceFields.SetValue (__id, this, value);
+			}
+		}
 	}
 
 	[global::Android.Runtime.Register ("com/talvavel/barcode/decoderparams/Composite", DoNotGenerateAcw=true)]
@@ -115,6 +311,34 @@ namespace Com.Talvavel.Barcode.Decoderparams {
 		protected override IntPtr ThresholdClass { get { return _members.JniPeerType.PeerReference.Handle; } }
 		protected override global::System.Type ThresholdType { get { return _members.ManagedPeerType; } }
 		protected Composite (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		[Register (".ctor", "()V", "")]
+		public unsafe Composite () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			const string __id = "()V";
+
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				return;
+
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance (__id, this, null);
+		}
+
+		[Register ("enable")]
+		public bool Enable {
+			get {
+				const string __id = "enable.Z";
+
+				var __v = _members.InstanceFields.GetBooleanValue (__id, this);
+				return __v;
+			}
+			set {
+				const string __id = "enable.Z";
+
+				_members.InstanceFields.SetValue (__id, this, value);
+			}
+		}
 	}
 
 	[global::Android.Runtime.Register ("com/talvavel/barcode/decoderparams/DataMatrix", DoNotGenerateAcw=true)]
@@ -124,6 +348,34 @@ namespace Com.Talvavel.Barcode.Decoderparams {
 		protected override IntPtr ThresholdClass { get { return _members.JniPeerType.PeerReference.Handle; } }
 		protected override global::System.Type ThresholdType { get { return _members.ManagedPeerType; } }
 		protected DataMatrix (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		[Register (".ctor", "()V", "")]
+		public unsafe DataMatrix () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			const string __id = "()V";
+
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				return;
+
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance (__id, this, null);
+		}
+
+		[Register ("enable")]
+		public bool Enable {
+			get {
+				const string __id = "enable.Z";
+
+				var __v = _members.InstanceFields.GetBooleanValue (__id, this);
+				return __v;
+			}
+			set {
+				const string __id = "enable.Z";
+
+				_members.InstanceFields.SetValue (__id, this, value);
+			}
+		}
 	}
 
 	[global::Android.Runtime.Register ("com/talvavel/barcode/decoderparams/DependencyItems", DoNotGenerateAcw=true)]
@@ -133,6 +385,19 @@ namespace Com.Talvavel.Barcode.Decoderparams {
 		protected override IntPtr ThresholdClass { get { return _members.JniPeerType.PeerReference.Handle; } }
 		protected override global::System.Type ThresholdType { get { return _members.ManagedPeerType; } }
 		protected DependencyItems (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		[Register (".ctor", "()V", "")]
+		public unsafe DependencyItems () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			const string __id = "()V";
+
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				return;
+
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance (__id, this, null);
+		}
 	}
 
 	[global::Android.Runtime.Register ("com/talvavel/barcode/decoderparams/DutchPostal", DoNotGenerateAcw=true)]
@@ -142,6 +407,34 @@ namespace Com.Talvavel.Barcode.Decoderparams {
 		protected override IntPtr ThresholdClass { get { return _members.JniPeerType.PeerReference.Handle; } }
 		protected override global::System.Type ThresholdType { get { return _members.ManagedPeerType; } }
 		protected DutchPostal (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		[Register (".ctor", "()V", "")]
+		public unsafe DutchPostal () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			const string __id = "()V";
+
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				return;
+
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance (__id, this, null);
+		}
+
+		[Register ("enable")]
+		public bool Enable {
+			get {
+				const string __id = "enable.Z";
+
+				var __v = _members.InstanceFields.GetBooleanValue (__id, this);
+				return __v;
+			}
+			set {
+				const string __id = "enable.Z";
+
+				_members.InstanceFields.SetValue (__id, this, value);
+			}
+		}
 	}
 
 	[global::Android.Runtime.Register ("com/talvavel/barcode/decoderparams/Ean13", DoNotGenerateAcw=true)]
@@ -151,6 +444,34 @@ namespace Com.Talvavel.Barcode.Decoderparams {
 		protected override IntPtr ThresholdClass { get { return _members.JniPeerType.PeerReference.Handle; } }
 		protected override global::System.Type ThresholdType { get { return _members.ManagedPeerType; } }
 		protected Ean13 (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		[Register (".ctor", "()V", "")]
+		public unsafe Ean13 () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			const string __id = "()V";
+
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				return;
+
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance (__id, this, null);
+		}
+
+		[Register ("enable")]
+		public bool Enable {
+			get {
+				const string __id = "enable.Z";
+
+				var __v = _members.InstanceFields.GetBooleanValue (__id, this);
+				return __v;
+			}
+			set {
+				const string __id = "enable.Z";
+
+				_members.InstanceFields.SetValue (__id, this, value);
+			}
+		}
 	}
 
 	[global::Android.Runtime.Register ("com/talvavel/barcode/decoderparams/Ean8", DoNotGenerateAcw=true)]
@@ -160,6 +481,34 @@ namespace Com.Talvavel.Barcode.Decoderparams {
 		protected override IntPtr ThresholdClass { get { return _members.JniPeerType.PeerReference.Handle; } }
 		protected override global::System.Type ThresholdType { get { return _members.ManagedPeerType; } }
 		protected Ean8 (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		[Register (".ctor", "()V", "")]
+		public unsafe Ean8 () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			const string __id = "()V";
+
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				return;
+
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance (__id, this, null);
+		}
+
+		[Register ("enable")]
+		public bool Enable {
+			get {
+				const string __id = "enable.Z";
+
+				var __v = _members.InstanceFields.GetBooleanValue (__id, this);
+				return __v;
+			}
+			set {
+				const string __id = "enable.Z";
+
+				_members.InstanceFields.SetValue (__id, this, value);
+			}
+		}
 	}
 
 	[global::Android.Runtime.Register ("com/talvavel/barcode/decoderparams/GS1128", DoNotGenerateAcw=true)]
@@ -169,6 +518,34 @@ namespace Com.Talvavel.Barcode.Decoderparams {
 		protected override IntPtr ThresholdClass { get { return _members.JniPeerType.PeerReference.Handle; } }
 		protected override global::System.Type ThresholdType { get { return _members.ManagedPeerType; } }
 		protected GS1128 (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		[Register (".ctor", "()V", "")]
+		public unsafe GS1128 () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			const string __id = "()V";
+
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				return;
+
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance (__id, this, null);
+		}
+
+		[Register ("enable")]
+		public bool Enable {
+			get {
+				const string __id = "enable.Z";
+
+				var __v = _members.InstanceFields.GetBooleanValue (__id, this);
+				return __v;
+			}
+			set {
+				const string __id = "enable.Z";
+
+				_members.InstanceFields.SetValue (__id, this, value);
+			}
+		}
 	}
 
 	[global::Android.Runtime.Register ("com/talvavel/barcode/decoderparams/GS1DataBar14", DoNotGenerateAcw=true)]
@@ -178,6 +555,34 @@ namespace Com.Talvavel.Barcode.Decoderparams {
 		protected override IntPtr ThresholdClass { get { return _members.JniPeerType.PeerReference.Handle; } }
 		protected override global::System.Type ThresholdType { get { return _members.ManagedPeerType; } }
 		protected GS1DataBar14 (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		[Register (".ctor", "()V", "")]
+		public unsafe GS1DataBar14 () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			const string __id = "()V";
+
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				return;
+
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance (__id, this, null);
+		}
+
+		[Register ("enable")]
+		public bool Enable {
+			get {
+				const string __id = "enable.Z";
+
+				var __v = _members.InstanceFields.GetBooleanValue (__id, this);
+				return __v;
+			}
+			set {
+				const string __id = "enable.Z";
+
+				_members.InstanceFields.SetValue (__id, this, value);
+			}
+		}
 	}
 
 	[global::Android.Runtime.Register ("com/talvavel/barcode/decoderparams/GS1DataBarExpanded", DoNotGenerateAcw=true)]
@@ -187,6 +592,34 @@ namespace Com.Talvavel.Barcode.Decoderparams {
 		protected override IntPtr ThresholdClass { get { return _members.JniPeerType.PeerReference.Handle; } }
 		protected override global::System.Type ThresholdType { get { return _members.ManagedPeerType; } }
 		protected GS1DataBarExpanded (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		[Register (".ctor", "()V", "")]
+		public unsafe GS1DataBarExpanded () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			const string __id = "()V";
+
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				return;
+
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance (__id, this, null);
+		}
+
+		[Register ("enable")]
+		public bool Enable {
+			get {
+				const string __id = "enable.Z";
+
+				var __v = _members.InstanceFields.GetBooleanValue (__id, this);
+				return __v;
+			}
+			set {
+				const string __id = "enable.Z";
+
+				_members.InstanceFields.SetValue (__id, this, value);
+			}
+		}
 	}
 
 	[global::Android.Runtime.Register ("com/talvavel/barcode/decoderparams/GS1DataBarLimited", DoNotGenerateAcw=true)]
@@ -196,6 +629,34 @@ namespace Com.Talvavel.Barcode.Decoderparams {
 		protected override IntPtr ThresholdClass { get { return _members.JniPeerType.PeerReference.Handle; } }
 		protected override global::System.Type ThresholdType { get { return _members.ManagedPeerType; } }
 		protected GS1DataBarLimited (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		[Register (".ctor", "()V", "")]
+		public unsafe GS1DataBarLimited () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			const string __id = "()V";
+
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				return;
+
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance (__id, this, null);
+		}
+
+		[Register ("enable")]
+		public bool Enable {
+			get {
+				const string __id = "enable.Z";
+
+				var __v = _members.InstanceFields.GetBooleanValue (__id, this);
+				return __v;
+			}
+			set {
+				const string __id = "enable.Z";
+
+				_members.InstanceFields.SetValue (__id, this, value);
+			}
+		}
 	}
 
 	[global::Android.Runtime.Register ("com/talvavel/barcode/decoderparams/ISBT128", DoNotGenerateAcw=true)]
@@ -205,6 +666,34 @@ namespace Com.Talvavel.Barcode.Decoderparams {
 		protected override IntPtr ThresholdClass { get { return _members.JniPeerType.PeerReference.Handle; } }
 		protected override global::System.Type ThresholdType { get { return _members.ManagedPeerType; } }
 		protected ISBT128 (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		[Register (".ctor", "()V", "")]
+		public unsafe ISBT128 () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			const string __id = "()V";
+
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				return;
+
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance (__id, this, null);
+		}
+
+		[Register ("enable")]
+		public bool Enable {
+			get {
+				const string __id = "enable.Z";
+
+				var __v = _members.InstanceFields.GetBooleanValue (__id, this);
+				return __v;
+			}
+			set {
+				const string __id = "enable.Z";
+
+				_members.InstanceFields.SetValue (__id, this, value);
+			}
+		}
 	}
 
 	[global::Android.Runtime.Register ("com/talvavel/barcode/decoderparams/Industrial2Of5", DoNotGenerateAcw=true)]
@@ -214,6 +703,34 @@ namespace Com.Talvavel.Barcode.Decoderparams {
 		protected override IntPtr ThresholdClass { get { return _members.JniPeerType.PeerReference.Handle; } }
 		protected override global::System.Type ThresholdType { get { return _members.ManagedPeerType; } }
 		protected Industrial2Of5 (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		[Register (".ctor", "()V", "")]
+		public unsafe Industrial2Of5 () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			const string __id = "()V";
+
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				return;
+
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance (__id, this, null);
+		}
+
+		[Register ("enable")]
+		public bool Enable {
+			get {
+				const string __id = "enable.Z";
+
+				var __v = _members.InstanceFields.GetBooleanValue (__id, this);
+				return __v;
+			}
+			set {
+				const string __id = "enable.Z";
+
+				_members.InstanceFields.SetValue (__id, this, value);
+			}
+		}
 	}
 
 	[global::Android.Runtime.Register ("com/talvavel/barcode/decoderparams/Interleaved2Of5", DoNotGenerateAcw=true)]
@@ -223,6 +740,34 @@ namespace Com.Talvavel.Barcode.Decoderparams {
 		protected override IntPtr ThresholdClass { get { return _members.JniPeerType.PeerReference.Handle; } }
 		protected override global::System.Type ThresholdType { get { return _members.ManagedPeerType; } }
 		protected Interleaved2Of5 (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		[Register (".ctor", "()V", "")]
+		public unsafe Interleaved2Of5 () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			const string __id = "()V";
+
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				return;
+
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance (__id, this, null);
+		}
+
+		[Register ("enable")]
+		public bool Enable {
+			get {
+				const string __id = "enable.Z";
+
+				var __v = _members.InstanceFields.GetBooleanValue (__id, this);
+				return __v;
+			}
+			set {
+				const string __id = "enable.Z";
+
+				_members.InstanceFields.SetValue (__id, this, value);
+			}
+		}
 	}
 
 	[global::Android.Runtime.Register ("com/talvavel/barcode/decoderparams/JapanPostal", DoNotGenerateAcw=true)]
@@ -232,6 +777,34 @@ namespace Com.Talvavel.Barcode.Decoderparams {
 		protected override IntPtr ThresholdClass { get { return _members.JniPeerType.PeerReference.Handle; } }
 		protected override global::System.Type ThresholdType { get { return _members.ManagedPeerType; } }
 		protected JapanPostal (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		[Register (".ctor", "()V", "")]
+		public unsafe JapanPostal () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			const string __id = "()V";
+
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				return;
+
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance (__id, this, null);
+		}
+
+		[Register ("enable")]
+		public bool Enable {
+			get {
+				const string __id = "enable.Z";
+
+				var __v = _members.InstanceFields.GetBooleanValue (__id, this);
+				return __v;
+			}
+			set {
+				const string __id = "enable.Z";
+
+				_members.InstanceFields.SetValue (__id, this, value);
+			}
+		}
 	}
 
 	[global::Android.Runtime.Register ("com/talvavel/barcode/decoderparams/Korean3Of5", DoNotGenerateAcw=true)]
@@ -241,6 +814,34 @@ namespace Com.Talvavel.Barcode.Decoderparams {
 		protected override IntPtr ThresholdClass { get { return _members.JniPeerType.PeerReference.Handle; } }
 		protected override global::System.Type ThresholdType { get { return _members.ManagedPeerType; } }
 		protected Korean3Of5 (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		[Register (".ctor", "()V", "")]
+		public unsafe Korean3Of5 () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			const string __id = "()V";
+
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				return;
+
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance (__id, this, null);
+		}
+
+		[Register ("enable")]
+		public bool Enable {
+			get {
+				const string __id = "enable.Z";
+
+				var __v = _members.InstanceFields.GetBooleanValue (__id, this);
+				return __v;
+			}
+			set {
+				const string __id = "enable.Z";
+
+				_members.InstanceFields.SetValue (__id, this, value);
+			}
+		}
 	}
 
 	[global::Android.Runtime.Register ("com/talvavel/barcode/decoderparams/Matrix2Of5", DoNotGenerateAcw=true)]
@@ -250,6 +851,34 @@ namespace Com.Talvavel.Barcode.Decoderparams {
 		protected override IntPtr ThresholdClass { get { return _members.JniPeerType.PeerReference.Handle; } }
 		protected override global::System.Type ThresholdType { get { return _members.ManagedPeerType; } }
 		protected Matrix2Of5 (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		[Register (".ctor", "()V", "")]
+		public unsafe Matrix2Of5 () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			const string __id = "()V";
+
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				return;
+
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance (__id, this, null);
+		}
+
+		[Register ("enable")]
+		public bool Enable {
+			get {
+				const string __id = "enable.Z";
+
+				var __v = _members.InstanceFields.GetBooleanValue (__id, this);
+				return __v;
+			}
+			set {
+				const string __id = "enable.Z";
+
+				_members.InstanceFields.SetValue (__id, this, value);
+			}
+		}
 	}
 
 	[global::Android.Runtime.Register ("com/talvavel/barcode/decoderparams/MaxiCode", DoNotGenerateAcw=true)]
@@ -259,6 +888,34 @@ namespace Com.Talvavel.Barcode.Decoderparams {
 		protected override IntPtr ThresholdClass { get { return _members.JniPeerType.PeerReference.Handle; } }
 		protected override global::System.Type ThresholdType { get { return _members.ManagedPeerType; } }
 		protected MaxiCode (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		[Register (".ctor", "()V", "")]
+		public unsafe MaxiCode () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			const string __id = "()V";
+
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				return;
+
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance (__id, this, null);
+		}
+
+		[Register ("enable")]
+		public bool Enable {
+			get {
+				const string __id = "enable.Z";
+
+				var __v = _members.InstanceFields.GetBooleanValue (__id, this);
+				return __v;
+			}
+			set {
+				const string __id = "enable.Z";
+
+				_members.InstanceFields.SetValue (__id, this, value);
+			}
+		}
 	}
 
 	[global::Android.Runtime.Register ("com/talvavel/barcode/decoderparams/MicroPDF417", DoNotGenerateAcw=true)]
@@ -268,6 +925,34 @@ namespace Com.Talvavel.Barcode.Decoderparams {
 		protected override IntPtr ThresholdClass { get { return _members.JniPeerType.PeerReference.Handle; } }
 		protected override global::System.Type ThresholdType { get { return _members.ManagedPeerType; } }
 		protected MicroPDF417 (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		[Register (".ctor", "()V", "")]
+		public unsafe MicroPDF417 () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			const string __id = "()V";
+
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				return;
+
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance (__id, this, null);
+		}
+
+		[Register ("enable")]
+		public bool Enable {
+			get {
+				const string __id = "enable.Z";
+
+				var __v = _members.InstanceFields.GetBooleanValue (__id, this);
+				return __v;
+			}
+			set {
+				const string __id = "enable.Z";
+
+				_members.InstanceFields.SetValue (__id, this, value);
+			}
+		}
 	}
 
 	[global::Android.Runtime.Register ("com/talvavel/barcode/decoderparams/MicroQR", DoNotGenerateAcw=true)]
@@ -277,6 +962,34 @@ namespace Com.Talvavel.Barcode.Decoderparams {
 		protected override IntPtr ThresholdClass { get { return _members.JniPeerType.PeerReference.Handle; } }
 		protected override global::System.Type ThresholdType { get { return _members.ManagedPeerType; } }
 		protected MicroQR (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		[Register (".ctor", "()V", "")]
+		public unsafe MicroQR () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			const string __id = "()V";
+
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				return;
+
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance (__id, this, null);
+		}
+
+		[Register ("enable")]
+		public bool Enable {
+			get {
+				const string __id = "enable.Z";
+
+				var __v = _members.InstanceFields.GetBooleanValue (__id, this);
+				return __v;
+			}
+			set {
+				const string __id = "enable.Z";
+
+				_members.InstanceFields.SetValue (__id, this, value);
+			}
+		}
 	}
 
 	[global::Android.Runtime.Register ("com/talvavel/barcode/decoderparams/Msi", DoNotGenerateAcw=true)]
@@ -286,6 +999,34 @@ namespace Com.Talvavel.Barcode.Decoderparams {
 		protected override IntPtr ThresholdClass { get { return _members.JniPeerType.PeerReference.Handle; } }
 		protected override global::System.Type ThresholdType { get { return _members.ManagedPeerType; } }
 		protected Msi (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		[Register (".ctor", "()V", "")]
+		public unsafe Msi () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			const string __id = "()V";
+
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				return;
+
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance (__id, this, null);
+		}
+
+		[Register ("enable")]
+		public bool Enable {
+			get {
+				const string __id = "enable.Z";
+
+				var __v = _members.InstanceFields.GetBooleanValue (__id, this);
+				return __v;
+			}
+			set {
+				const string __id = "enable.Z";
+
+				_members.InstanceFields.SetValue (__id, this, value);
+			}
+		}
 	}
 
 	[global::Android.Runtime.Register ("com/talvavel/barcode/decoderparams/NotificationParams", DoNotGenerateAcw=true)]
@@ -295,6 +1036,19 @@ namespace Com.Talvavel.Barcode.Decoderparams {
 		protected override IntPtr ThresholdClass { get { return _members.JniPeerType.PeerReference.Handle; } }
 		protected override global::System.Type ThresholdType { get { return _members.ManagedPeerType; } }
 		protected NotificationParams (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		[Register (".ctor", "()V", "")]
+		public unsafe NotificationParams () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			const string __id = "()V";
+
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				return;
+
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance (__id, this, null);
+		}
 	}
 
 	[global::Android.Runtime.Register ("com/talvavel/barcode/decoderparams/PDF417", DoNotGenerateAcw=true)]
@@ -304,6 +1058,34 @@ namespace Com.Talvavel.Barcode.Decoderparams {
 		protected override IntPtr ThresholdClass { get { return _members.JniPeerType.PeerReference.Handle; } }
 		protected override global::System.Type ThresholdType { get { return _members.ManagedPeerType; } }
 		protected PDF417 (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		[Register (".ctor", "()V", "")]
+		public unsafe PDF417 () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			const string __id = "()V";
+
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				return;
+
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance (__id, this, null);
+		}
+
+		[Register ("enable")]
+		public bool Enable {
+			get {
+				const string __id = "enable.Z";
+
+				var __v = _members.InstanceFields.GetBooleanValue (__id, this);
+				return __v;
+			}
+			set {
+				const string __id = "enable.Z";
+
+				_members.InstanceFields.SetValue (__id, this, value);
+			}
+		}
 	}
 
 	[global::Android.Runtime.Register ("com/talvavel/barcode/decoderparams/Plessey", DoNotGenerateAcw=true)]
@@ -313,6 +1095,34 @@ namespace Com.Talvavel.Barcode.Decoderparams {
 		protected override IntPtr ThresholdClass { get { return _members.JniPeerType.PeerReference.Handle; } }
 		protected override global::System.Type ThresholdType { get { return _members.ManagedPeerType; } }
 		protected Plessey (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		[Register (".ctor", "()V", "")]
+		public unsafe Plessey () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			const string __id = "()V";
+
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				return;
+
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance (__id, this, null);
+		}
+
+		[Register ("enable")]
+		public bool Enable {
+			get {
+				const string __id = "enable.Z";
+
+				var __v = _members.InstanceFields.GetBooleanValue (__id, this);
+				return __v;
+			}
+			set {
+				const string __id = "enable.Z";
+
+				_members.InstanceFields.SetValue (__id, this, value);
+			}
+		}
 	}
 
 	[global::Android.Runtime.Register ("com/talvavel/barcode/decoderparams/QRCode", DoNotGenerateAcw=true)]
@@ -322,6 +1132,34 @@ namespace Com.Talvavel.Barcode.Decoderparams {
 		protected override IntPtr ThresholdClass { get { return _members.JniPeerType.PeerReference.Handle; } }
 		protected override global::System.Type ThresholdType { get { return _members.ManagedPeerType; } }
 		protected QRCode (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		[Register (".ctor", "()V", "")]
+		public unsafe QRCode () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			const string __id = "()V";
+
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				return;
+
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance (__id, this, null);
+		}
+
+		[Register ("enable")]
+		public bool Enable {
+			get {
+				const string __id = "enable.Z";
+
+				var __v = _members.InstanceFields.GetBooleanValue (__id, this);
+				return __v;
+			}
+			set {
+				const string __id = "enable.Z";
+
+				_members.InstanceFields.SetValue (__id, this, value);
+			}
+		}
 	}
 
 	[global::Android.Runtime.Register ("com/talvavel/barcode/decoderparams/ReaderOutputConfiguration", DoNotGenerateAcw=true)]
@@ -331,6 +1169,19 @@ namespace Com.Talvavel.Barcode.Decoderparams {
 		protected override IntPtr ThresholdClass { get { return _members.JniPeerType.PeerReference.Handle; } }
 		protected override global::System.Type ThresholdType { get { return _members.ManagedPeerType; } }
 		protected ReaderOutputConfiguration (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		[Register (".ctor", "()V", "")]
+		public unsafe ReaderOutputConfiguration () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			const string __id = "()V";
+
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				return;
+
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance (__id, this, null);
+		}
 	}
 
 	[global::Android.Runtime.Register ("com/talvavel/barcode/decoderparams/Telepen", DoNotGenerateAcw=true)]
@@ -340,6 +1191,34 @@ namespace Com.Talvavel.Barcode.Decoderparams {
 		protected override IntPtr ThresholdClass { get { return _members.JniPeerType.PeerReference.Handle; } }
 		protected override global::System.Type ThresholdType { get { return _members.ManagedPeerType; } }
 		protected Telepen (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		[Register (".ctor", "()V", "")]
+		public unsafe Telepen () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			const string __id = "()V";
+
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				return;
+
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance (__id, this, null);
+		}
+
+		[Register ("enable")]
+		public bool Enable {
+			get {
+				const string __id = "enable.Z";
+
+				var __v = _members.InstanceFields.GetBooleanValue (__id, this);
+				return __v;
+			}
+			set {
+				const string __id = "enable.Z";
+
+				_members.InstanceFields.SetValue (__id, this, value);
+			}
+		}
 	}
 
 	[global::Android.Runtime.Register ("com/talvavel/barcode/decoderparams/TriopticCode39", DoNotGenerateAcw=true)]
@@ -349,6 +1228,34 @@ namespace Com.Talvavel.Barcode.Decoderparams {
 		protected override IntPtr ThresholdClass { get { return _members.JniPeerType.PeerReference.Handle; } }
 		protected override global::System.Type ThresholdType { get { return _members.ManagedPeerType; } }
 		protected TriopticCode39 (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		[Register (".ctor", "()V", "")]
+		public unsafe TriopticCode39 () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			const string __id = "()V";
+
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				return;
+
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance (__id, this, null);
+		}
+
+		[Register ("enable")]
+		public bool Enable {
+			get {
+				const string __id = "enable.Z";
+
+				var __v = _members.InstanceFields.GetBooleanValue (__id, this);
+				return __v;
+			}
+			set {
+				const string __id = "enable.Z";
+
+				_members.InstanceFields.SetValue (__id, this, value);
+			}
+		}
 	}
 
 	[global::Android.Runtime.Register ("com/talvavel/barcode/decoderparams/UKPostal", DoNotGenerateAcw=true)]
@@ -358,6 +1265,34 @@ namespace Com.Talvavel.Barcode.Decoderparams {
 		protected override IntPtr ThresholdClass { get { return _members.JniPeerType.PeerReference.Handle; } }
 		protected override global::System.Type ThresholdType { get { return _members.ManagedPeerType; } }
 		protected UKPostal (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		[Register (".ctor", "()V", "")]
+		public unsafe UKPostal () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			const string __id = "()V";
+
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				return;
+
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance (__id, this, null);
+		}
+
+		[Register ("enable")]
+		public bool Enable {
+			get {
+				const string __id = "enable.Z";
+
+				var __v = _members.InstanceFields.GetBooleanValue (__id, this);
+				return __v;
+			}
+			set {
+				const string __id = "enable.Z";
+
+				_members.InstanceFields.SetValue (__id, this, value);
+			}
+		}
 	}
 
 	[global::Android.Runtime.Register ("com/talvavel/barcode/decoderparams/UPUFICSPostal", DoNotGenerateAcw=true)]
@@ -367,6 +1302,34 @@ namespace Com.Talvavel.Barcode.Decoderparams {
 		protected override IntPtr ThresholdClass { get { return _members.JniPeerType.PeerReference.Handle; } }
 		protected override global::System.Type ThresholdType { get { return _members.ManagedPeerType; } }
 		protected UPUFICSPostal (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		[Register (".ctor", "()V", "")]
+		public unsafe UPUFICSPostal () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			const string __id = "()V";
+
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				return;
+
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance (__id, this, null);
+		}
+
+		[Register ("enable")]
+		public bool Enable {
+			get {
+				const string __id = "enable.Z";
+
+				var __v = _members.InstanceFields.GetBooleanValue (__id, this);
+				return __v;
+			}
+			set {
+				const string __id = "enable.Z";
+
+				_members.InstanceFields.SetValue (__id, this, value);
+			}
+		}
 	}
 
 	[global::Android.Runtime.Register ("com/talvavel/barcode/decoderparams/USPSPostal", DoNotGenerateAcw=true)]
@@ -376,6 +1339,34 @@ namespace Com.Talvavel.Barcode.Decoderparams {
 		protected override IntPtr ThresholdClass { get { return _members.JniPeerType.PeerReference.Handle; } }
 		protected override global::System.Type ThresholdType { get { return _members.ManagedPeerType; } }
 		protected USPSPostal (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		[Register (".ctor", "()V", "")]
+		public unsafe USPSPostal () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			const string __id = "()V";
+
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				return;
+
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance (__id, this, null);
+		}
+
+		[Register ("enable")]
+		public bool Enable {
+			get {
+				const string __id = "enable.Z";
+
+				var __v = _members.InstanceFields.GetBooleanValue (__id, this);
+				return __v;
+			}
+			set {
+				const string __id = "enable.Z";
+
+				_members.InstanceFields.SetValue (__id, this, value);
+			}
+		}
 	}
 
 	[global::Android.Runtime.Register ("com/talvavel/barcode/decoderparams/USPostal", DoNotGenerateAcw=true)]
@@ -385,6 +1376,34 @@ namespace Com.Talvavel.Barcode.Decoderparams {
 		protected override IntPtr ThresholdClass { get { return _members.JniPeerType.PeerReference.Handle; } }
 		protected override global::System.Type ThresholdType { get { return _members.ManagedPeerType; } }
 		protected USPostal (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		[Register (".ctor", "()V", "")]
+		public unsafe USPostal () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			const string __id = "()V";
+
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				return;
+
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance (__id, this, null);
+		}
+
+		[Register ("enable")]
+		public bool Enable {
+			get {
+				const string __id = "enable.Z";
+
+				var __v = _members.InstanceFields.GetBooleanValue (__id, this);
+				return __v;
+			}
+			set {
+				const string __id = "enable.Z";
+
+				_members.InstanceFields.SetValue (__id, this, value);
+			}
+		}
 	}
 
 	[global::Android.Runtime.Register ("com/talvavel/barcode/decoderparams/UccCoupon", DoNotGenerateAcw=true)]
@@ -394,6 +1413,34 @@ namespace Com.Talvavel.Barcode.Decoderparams {
 		protected override IntPtr ThresholdClass { get { return _members.JniPeerType.PeerReference.Handle; } }
 		protected override global::System.Type ThresholdType { get { return _members.ManagedPeerType; } }
 		protected UccCoupon (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		[Register (".ctor", "()V", "")]
+		public unsafe UccCoupon () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			const string __id = "()V";
+
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				return;
+
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance (__id, this, null);
+		}
+
+		[Register ("enable")]
+		public bool Enable {
+			get {
+				const string __id = "enable.Z";
+
+				var __v = _members.InstanceFields.GetBooleanValue (__id, this);
+				return __v;
+			}
+			set {
+				const string __id = "enable.Z";
+
+				_members.InstanceFields.SetValue (__id, this, value);
+			}
+		}
 	}
 
 	[global::Android.Runtime.Register ("com/talvavel/barcode/decoderparams/UpcA", DoNotGenerateAcw=true)]
@@ -403,6 +1450,34 @@ namespace Com.Talvavel.Barcode.Decoderparams {
 		protected override IntPtr ThresholdClass { get { return _members.JniPeerType.PeerReference.Handle; } }
 		protected override global::System.Type ThresholdType { get { return _members.ManagedPeerType; } }
 		protected UpcA (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		[Register (".ctor", "()V", "")]
+		public unsafe UpcA () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			const string __id = "()V";
+
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				return;
+
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance (__id, this, null);
+		}
+
+		[Register ("enable")]
+		public bool Enable {
+			get {
+				const string __id = "enable.Z";
+
+				var __v = _members.InstanceFields.GetBooleanValue (__id, this);
+				return __v;
+			}
+			set {
+				const string __id = "enable.Z";
+
+				_members.InstanceFields.SetValue (__id, this, value);
+			}
+		}
 	}
 
 	[global::Android.Runtime.Register ("com/talvavel/barcode/decoderparams/UpcE", DoNotGenerateAcw=true)]
@@ -412,6 +1487,34 @@ namespace Com.Talvavel.Barcode.Decoderparams {
 		protected override IntPtr ThresholdClass { get { return _members.JniPeerType.PeerReference.Handle; } }
 		protected override global::System.Type ThresholdType { get { return _members.ManagedPeerType; } }
 		protected UpcE (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		[Register (".ctor", "()V", "")]
+		public unsafe UpcE () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			const string __id = "()V";
+
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				return;
+
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance (__id, this, null);
+		}
+
+		[Register ("enable")]
+		public bool Enable {
+			get {
+				const string __id = "enable.Z";
+
+				var __v = _members.InstanceFields.GetBooleanValue (__id, this);
+				return __v;
+			}
+			set {
+				const string __id = "enable.Z";
+
+				_members.InstanceFields.SetValue (__id, this, value);
+			}
+		}
 	}
 
 	[global::Android.Runtime.Register ("com/talvavel/barcode/decoderparams/UpcE1", DoNotGenerateAcw=true)]
@@ -421,6 +1524,34 @@ namespace Com.Talvavel.Barcode.Decoderparams {
 		protected override IntPtr ThresholdClass { get { return _members.JniPeerType.PeerReference.Handle; } }
 		protected override global::System.Type ThresholdType { get { return _members.ManagedPeerType; } }
 		protected UpcE1 (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		[Register (".ctor", "()V", "")]
+		public unsafe UpcE1 () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			const string __id = "()V";
+
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				return;
+
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance (__id, this, null);
+		}
+
+		[Register ("enable")]
+		public bool Enable {
+			get {
+				const string __id = "enable.Z";
+
+				var __v = _members.InstanceFields.GetBooleanValue (__id, this);
+				return __v;
+			}
+			set {
+				const string __id = "enable.Z";
+
+				_members.InstanceFields.SetValue (__id, this, value);
+			}
+		}
 	}
 
 	[global::Android.Runtime.Register ("com/talvavel/barcode/decoderparams/UserPreference", DoNotGenerateAcw=true)]
@@ -430,5 +1561,18 @@ namespace Com.Talvavel.Barcode.Decoderparams {
 		protected override IntPtr ThresholdClass { get { return _members.JniPeerType.PeerReference.Handle; } }
 		protected override global::System.Type ThresholdType { get { return _members.ManagedPeerType; } }
 		protected UserPreference (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		[Register (".ctor", "()V", "")]
+		public unsafe UserPreference () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			const string __id = "()V";
+
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				return;
+
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance (__id, this, null);
+		}
 	}
 }

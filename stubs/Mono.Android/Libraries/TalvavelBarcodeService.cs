@@ -62,6 +62,15 @@ namespace StandIn.Libraries
 				return true;
 			}
 
+			/// <summary>Keeps a single value the agent is given (its charset name, its trigger mode) under that name.</summary>
+			public bool Keep (string name, object value)
+			{
+				if (value == null)
+					return Fail ("Invalid parameter: null " + name);
+				Settings [name] = new Dictionary<string, object> { [name] = value };
+				return true;
+			}
+
 			public bool Fail (string error)
 			{
 				LastError = error;
@@ -161,6 +170,10 @@ namespace StandIn.Libraries
 				Jvm.Define (Agent, "Get" + s, (self, a) => Answer (Of (self), () => Of (self).Read (a [0] as JObject)));
 				Jvm.Define (Agent, "Set" + s, (self, a) => Answer (Of (self), () => Of (self).Write (a [0] as JObject)));
 			}
+			Jvm.Define (Agent, "SetDependencyItems", (self, a) => Answer (Of (self), () => Of (self).Write (a [0] as JObject)));
+			Jvm.Define (Agent, "SetCharsetName", (self, a) => Answer (Of (self), () => Of (self).Keep ("charset name", a [0])));
+			Jvm.Define (Agent, "SetTriggerModeOfUserPreferences", (self, a) => Answer (Of (self), () => Of (self).Keep ("trigger mode", a [0])));
+			Jvm.Define (Agent, "setMoreConfig", (self, a) => { Answer (Of (self), () => true); return null; });
 			Jvm.Define (Agent, "enableScanner", (self, a) => { Of (self).Enabled = (bool) a [0]; return Jvm.EnumConstant (Result, "S_OK"); });
 			Jvm.Define (Agent, "SetScanDurationTime", (self, a) => {
 				var ms = (int) a [0];
