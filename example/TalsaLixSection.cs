@@ -63,7 +63,8 @@ static class TalsaLixSection
 		var telephony = new TelephonyManagerEx (new Android.App.Activity ());
 		foreach (var slot in new[] { 0, 1, 2 })
 			Console.WriteLine (telephony.HasIccCard (slot)
-				? $"  slot {slot}: SIM state {telephony.GetSimState (slot)}, operator {telephony.GetSimOperator (slot)} {telephony.GetSimOperatorName (slot)} ({telephony.GetSimCountryIso (slot)}), number {telephony.GetLine1Number (slot)}"
+				? $"  slot {slot}: SIM state {telephony.GetSimState (slot)}, operator {telephony.GetSimOperator (slot)} {telephony.GetSimOperatorName (slot)} ({telephony.GetSimCountryIso (slot)}), number {telephony.GetLine1Number (slot)}, " +
+					$"network {telephony.GetNetworkOperator (slot)} {telephony.GetNetworkOperatorName (slot)}, phone type {telephony.GetPhoneType (slot)}"
 				: $"  slot {slot}: SIM state {telephony.GetSimState (slot)}, no card");
 		telephony.Listen (new PrintingCallListener (1), 0x20 /* LISTEN_CALL_STATE */, 1);
 		TaldalinTelephony.SetCallState (1, 1, "+12065550123");

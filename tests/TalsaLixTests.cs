@@ -135,8 +135,10 @@ public class TalsaLixTests
 		var data = new List<string> ();
 		var scanner = Watched (data, new List<string> ());
 		var config = scanner.Config;
+		Assert.True (config.DecoderParamsObject.UpcaObject.Enabled && config.DecoderParamsObject.QrCodeObject.Enabled);
 		config.DecoderParamsObject.UpcaObject.Enabled = false;
 		scanner.Config = config;
+		Assert.False (scanner.Config.DecoderParamsObject.UpcaObject.Enabled);
 		scanner.Enable ();
 		SymbolScanning.PresentBarcode ("036000291452", "UPCA");
 		scanner.Read ();
@@ -156,13 +158,16 @@ public class TalsaLixTests
 		Assert.Equal ("Internal Laser 1", laser.ScannerInfo.FriendlyName);
 		Assert.Same (BarcodeManager.DeviceIdentifier.InternalLaser1, laser.ScannerInfo.DeviceIdentifier);
 		Assert.False (laser.SupportHWBeeper);
-		Assert.True (new Scanner (BarcodeManager.DeviceIdentifier.BluetoothImager1).SupportHWBeeper);
+		var bluetooth = new Scanner (BarcodeManager.DeviceIdentifier.BluetoothImager1);
+		Assert.True (bluetooth.SupportHWBeeper);
 		Assert.Equal ("Internal Laser 1", new Scanner (laser.ScannerInfo).ScannerInfo.FriendlyName);
 
-		Assert.Equal (0, laser.SetEncoding ("UTF-8"));
+		var encodings = new[] { "GBK", "GB18030", "Big5", "BIG5_HKSCS", "Shift_JIS", "ISO-8859-5", "UTF8", "UTF-8" };
+		Assert.All (encodings, e => Assert.Equal (0, laser.SetEncoding (e)));
 		Assert.Equal ("UTF-8", laser.Config.ScanParamsObject.Encoding);
 		Assert.Equal (0, laser.UpdateFirmware ("/sdcard/PAABLS00-007-R02.DAT"));
 		Assert.Equal ("PAABLS00-007-R02", laser.ScannerFW);
+		Assert.Equal ("PAABLS00-005-R01", bluetooth.ScannerFW);
 		laser.ResetToDefault ();
 		Assert.Null (laser.Config.ScanParamsObject.Encoding);
 	}
@@ -252,6 +257,9 @@ public class TalsaLixTests
 
 		Assert.Equal (new[] { "25001", "310260", null }, new[] { 0, 1, 2 }.Select (telephony.GetSimOperator));
 		Assert.Equal (new[] { "ru", "us", null }, new[] { 0, 1, 2 }.Select (telephony.GetSimCountryIso));
+		Assert.Equal (new[] { "25001 MTS ru", "310260 T-Mobile us", "  " },
+			new[] { 0, 1, 2 }.Select (s => $"{telephony.GetNetworkOperator (s)} {telephony.GetNetworkOperatorName (s)} {telephony.GetNetworkCountryIso (s)}"));
+		Assert.Equal (new[] { 1, 1, 0 }, new[] { 0, 1, 2 }.Select (telephony.GetPhoneType)); // GSM, GSM, none
 		Assert.Equal (new[] { 5, 5, 1 }, new[] { 0, 1, 2 }.Select (telephony.GetSimState));
 		Assert.Equal (new[] { true, true, false }, new[] { 0, 1, 2 }.Select (telephony.HasIccCard));
 		Assert.Equal ("310260987654321", telephony.GetSubscriberId (1));

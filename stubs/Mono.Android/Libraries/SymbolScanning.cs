@@ -17,6 +17,7 @@ namespace StandIn.Libraries
 		sealed class ScannerState
 		{
 			public bool Enabled, Pending, Handsfree;
+			public string Firmware;
 			public JObject Config;
 			public readonly List<JObject> DataListeners = new List<JObject> (), StatusListeners = new List<JObject> ();
 		}
@@ -25,7 +26,7 @@ namespace StandIn.Libraries
 		static readonly List<JObject> scanners = new List<JObject> ();
 		static string barcode, labelType;
 
-		/// <summary>The firmware installed in the scanner and the scanning framework version of the device.</summary>
+		/// <summary>The firmware installed in a scanner when it is made (each scanner then keeps its own) and the scanning framework version of the device.</summary>
 		public static string ScannerFirmware { get; set; }
 		public static string FrameworkVersion { get; set; }
 
@@ -55,7 +56,7 @@ namespace StandIn.Libraries
 				info ["FriendlyName"] ??= FriendlyName (id.EnumName);
 				self ["ScannerInfo"] = info;
 				self ["supportHWBeeper"] = id.EnumName.StartsWith ("BLUETOOTH", StringComparison.Ordinal);
-				self.State = new ScannerState ();
+				self.State = new ScannerState { Firmware = ScannerFirmware };
 				lock (gate)
 					scanners.Add (self);
 				return null;
@@ -94,11 +95,8 @@ namespace StandIn.Libraries
 			Jvm.Define (Pkg + "Scanner", "setConfig", (self, a) => State (self).Config = a [0] == null ? State (self).Config : (JObject) Copy (a [0]));
 			Jvm.Define (Pkg + "Scanner", "resetToDefault", (self, a) => State (self).Config = null);
 			Jvm.Define (Pkg + "Scanner", "setEncoding", (self, a) => {
-				try {
-					System.Text.Encoding.GetEncoding (a [0] as string);
-				} catch (ArgumentException) {
+				if (!IsEncoding (a [0] as string))
 					return 1;
-				}
 				var config = Applied (self);
 				if (!(config ["scanParams"] is JObject scanParams))
 					config ["scanParams"] = scanParams = Jvm.New (Pkg + "ScannerConfig$ScanParams");
@@ -106,12 +104,12 @@ namespace StandIn.Libraries
 				return 0;
 			});
 			Jvm.Define (Pkg + "Scanner", "getFrameworkVer", (self, a) => FrameworkVersion);
-			Jvm.Define (Pkg + "Scanner", "getScannerFW", (self, a) => ScannerFirmware);
+			Jvm.Define (Pkg + "Scanner", "getScannerFW", (self, a) => State (self).Firmware);
 			Jvm.Define (Pkg + "Scanner", "updateFirmware", (self, a) => {
 				var file = a [0] as string;
 				if (file == null || !file.EndsWith (".DAT", StringComparison.OrdinalIgnoreCase))
 					return 1;
-				ScannerFirmware = System.IO.Path.GetFileNameWithoutExtension (file);
+				State (self).Firmware = System.IO.Path.GetFileNameWithoutExtension (file);
 				return 0;
 			});
 			Jvm.Define (Pkg + "ScannerConfig", "isParamSupported", (self, a) => IsParamSupported (a [0] as string));
@@ -125,7 +123,37 @@ namespace StandIn.Libraries
 
 		static ScannerState State (JObject scanner) => (ScannerState) scanner.State;
 
-		static JObject Applied (JObject scanner) => State (scanner).Config ??= Jvm.New (Pkg + "ScannerConfig");
+		static JObject Applied (JObject scanner) => State (scanner).Config ??= DefaultConfig ();
+
+		/// <summary>A new config: each decoder with an enabled setting reads back on, as the scanner uses a decoder never set.</summary>
+		static JObject DefaultConfig ()
+		{
+			var config = Jvm.New (Pkg + "ScannerConfig");
+			var decoders = Jvm.New (Pkg + "ScannerConfig$DecoderParams");
+			config ["decoderParams"] = decoders;
+			foreach (var field in Fields (Pkg + "ScannerConfig$DecoderParams")) {
+				var cls = Jvm.JavaName (field.PropertyType);
+				if (Fields (cls).Any (f => Name (f) == "enabled")) {
+					var decoder = Jvm.New (cls);
+					decoder ["enabled"] = true;
+					decoders [Name (field)] = decoder;
+				}
+			}
+			return config;
+		}
+
+		/// <summary>A charset name .NET knows (its code pages included) or one of the part's CHARACTER_ENCODING names, such as "BIG5_HKSCS" or "UTF8".</summary>
+		static bool IsEncoding (string name)
+		{
+			try {
+				System.Text.Encoding.GetEncoding (name);
+				return true;
+			} catch (ArgumentException) {
+				Func<string, string> key = n => n.Replace ("-", "").Replace ("_", "").ToUpperInvariant ();
+				return name != null && (System.Text.CodePagesEncodingProvider.Instance.GetEncoding (name) != null
+					|| Jvm.EnumConstants (Pkg + "ProfileConfig$CHARACTER_ENCODING").Any (e => e.EnumName != "DEFAULT" && key (e.EnumName) == key (name)));
+			}
+		}
 
 		/// <summary>A copy of a config and the config objects it holds (enum constants are shared).</summary>
 		static object Copy (object value)
@@ -222,14 +250,19 @@ namespace StandIn.Libraries
 				steps.RemoveAt (0);
 			var cls = Pkg + "ScannerConfig";
 			for (int i = 0; i < steps.Count; i++) {
-				var field = Jvm.TypesFor (cls)
-					.SelectMany (t => t.GetProperties (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
-					.FirstOrDefault (p => p.GetCustomAttribute<RegisterAttribute> (false)?.Name == steps [i]);
+				var field = Fields (cls).FirstOrDefault (p => Name (p) == steps [i]);
 				if (field == null)
 					return false;
 				cls = Jvm.JavaName (field.PropertyType);
 			}
 			return steps.Count > 0;
 		}
+
+		/// <summary>The properties of a config class that stand for its Java fields, and a field's Java name.</summary>
+		static IEnumerable<PropertyInfo> Fields (string cls) =>
+			Jvm.TypesFor (cls).SelectMany (t => t.GetProperties (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+				.Where (p => Name (p) != null);
+
+		static string Name (PropertyInfo field) => field.GetCustomAttribute<RegisterAttribute> (false)?.Name;
 	}
 }

@@ -1,7 +1,8 @@
 // Stand-in: the Java side of the dual-SIM telephony library `com.taldalin.telephony`
 // (TelephonyManagerEx) and of the device's SIM slots (part 004, TalsaLix). SIM cards and calls are
-// the device's input (InsertSim, SetCallState); each slot answers from its own card and call, and
-// the PhoneStateListeners listening to a slot hear its call state.
+// the device's input (InsertSim, SetCallState); each slot answers from its own card and call (a slot
+// with a card is a GSM phone registered on its card's home network, not roaming), and the
+// PhoneStateListeners listening to a slot hear its call state.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -11,7 +12,7 @@ namespace StandIn.Libraries
 	public static class TaldalinTelephony
 	{
 		const string Manager = "com/taldalin/telephony/TelephonyManagerEx";
-		const int ListenCallState = 0x20, SimStateAbsent = 1, SimStateReady = 5;
+		const int ListenCallState = 0x20, SimStateAbsent = 1, SimStateReady = 5, PhoneTypeNone = 0, PhoneTypeGsm = 1;
 
 		sealed class Slot
 		{
@@ -58,12 +59,16 @@ namespace StandIn.Libraries
 			Jvm.Define (Manager, "getSubscriberId", (self, a) => Card (a)?.Imsi);
 			Jvm.Define (Manager, "getSimSerialNumber", (self, a) => Card (a)?.Iccid);
 			Jvm.Define (Manager, "getLine1Number", (self, a) => Card (a)?.Line1Number);
-			Jvm.Define (Manager, "getSimOperatorName", (self, a) => Card (a)?.OperatorName);
-			Jvm.Define (Manager, "getSimOperator", (self, a) => HomeNetwork (Card (a)?.Imsi));
-			Jvm.Define (Manager, "getSimCountryIso", (self, a) => {
-				var mccMnc = HomeNetwork (Card (a)?.Imsi);
-				return mccMnc == null ? null : countries.TryGetValue (mccMnc.Substring (0, 3), out var iso) ? iso : "";
-			});
+			Jvm.Define (Manager, "getPhoneType", (self, a) => Card (a) == null ? PhoneTypeNone : PhoneTypeGsm);
+			// The network a slot is registered on is its card's home network: the network getters answer as the SIM ones.
+			foreach (var of in new[] { "Sim", "Network" }) {
+				Jvm.Define (Manager, "get" + of + "OperatorName", (self, a) => Card (a)?.OperatorName);
+				Jvm.Define (Manager, "get" + of + "Operator", (self, a) => HomeNetwork (Card (a)?.Imsi));
+				Jvm.Define (Manager, "get" + of + "CountryIso", (self, a) => {
+					var mccMnc = HomeNetwork (Card (a)?.Imsi);
+					return mccMnc == null ? null : countries.TryGetValue (mccMnc.Substring (0, 3), out var iso) ? iso : "";
+				});
+			}
 			Jvm.Define (Manager, "getCallState", (self, a) => { lock (gate) return Get ((int) a [0]).CallState; });
 			Jvm.Define (Manager, "listen", (self, a) => {
 				var listener = (JObject) a [0];
