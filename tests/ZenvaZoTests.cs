@@ -177,6 +177,13 @@ public class ZenvaZoTests
 
 	// ---------------------------------------------------------------- Z2 QPOS card reader
 
+	/// <summary>A caller's reader that answers the reader's request for the amount.</summary>
+	class AmountReader : QPOSHandler
+	{
+		public AmountReader (IReaderListener listener) : base (ZenvaZoTests.Context, "00:11:22:33:44:55", listener) { }
+		public override void OnRequestSetAmount () => SetAmount (ReaderHandlerChipTransactionType.Return, 7.5, "643", 0);
+	}
+
 	[Fact]
 	public void Z2_QposRunsTheCardPresentedAndTakesTheListenersAnswers ()
 	{
@@ -189,10 +196,19 @@ public class ZenvaZoTests
 		Assert.Equal (new [] { "Connected True", "WaitingForCard", "EMVInserted", "Select VISA CREDIT|MASTERCARD DEBIT", "PinRequest",
 			"KEY_NUM", "KEY_NUM", "KEY_NUM", "KEY_NUM", "KEY_OK", "PinEntered ****", "HashPan" }, listener.Log.Take (12));
 		var online = BerTLVTag.Parse (Convert.FromHexString (listener.Log [12].Split (' ') [1]));
-		Assert.Equal (("5500000000000004", 20.0, "MASTERCARD DEBIT"), (online.Find (0x5A).Hex, online.Find (0x9F02).GetAmount (2).DoubleValue (), online.Find (0x50).String));
+		Assert.Equal (("5500000000000004", 20.0, "MASTERCARD DEBIT", "00"), (online.Find (0x5A).Hex, online.Find (0x9F02).GetAmount (2).DoubleValue (), online.Find (0x50).String, online.Find (0x9C).Hex));
 		Assert.StartsWith ("EMVFinished APPROVED ", listener.Log [13]);
 		Assert.EndsWith ("8A023030", listener.Log [13]);
 		Assert.Equal (80m, card.Balance);
+
+		// the caller's reader answers the amount request with SetAmount: a RETURN of 7.50 in RUB (643) gives it back
+		var answering = new AmountReader (listener);
+		answering.Start ();
+		answering.StartEMVTransaction (ReaderHandlerChipTransactionType.Sale, 20.0, "tea", 30);
+		var returned = BerTLVTag.Parse (Convert.FromHexString (listener.Log.Last (l => l.StartsWith ("Online ")).Split (' ') [1]));
+		Assert.Equal (("20", 7.5, 643L), (returned.Find (0x9C).Hex, returned.Find (0x9F02).GetAmount (2).DoubleValue (), returned.Find (0x5F2A).BCD));
+		Assert.StartsWith ("EMVFinished APPROVED ", listener.Log.Last ());
+		Assert.Equal (87.5m, card.Balance);
 	}
 
 	[Fact]
@@ -313,8 +329,10 @@ public class ZenvaZoTests
 		pos.Subscribe ();
 		Assert.True (pos.IsSubscribed);
 
+		var detected = 0;
+		pos.NFCDetected += (s, e) => detected++;
 		var sale = pos.Sale (new PaymentContext { Amount = 30 });
-		Assert.True (sale.IsSuccess);
+		Assert.Equal ((true, 1), (sale.IsSuccess, detected));
 		Assert.StartsWith ("003000", sale.Rrn);
 		Assert.True (pos.Refund (new ReversePaymentContext { TransactionID = sale.Rrn, ReturnAmount = new Java.Lang.Double (10) }).IsSuccess);
 		Assert.True (pos.Void_ (new ReversePaymentContext { TransactionID = sale.Rrn }).IsSuccess);
@@ -357,6 +375,7 @@ public class ZenvaZoTests
 		ttk.SetTransactionData ("t1", 1, "643", new Java.Math.BigDecimal ("50"), null, null);
 		Assert.Equal ("TTK terminal is not connected", ttk.Sale ().ErrorMsg);
 		ttk.Start ();
+		ttk.WaitingForCard += (s, e) => listener.Log.Add ("WaitingForCard event");
 		var sale = ttk.Sale ();
 		Assert.Equal ((true, null), (sale.IsSuccess, sale.ErrorMsg));
 		Assert.StartsWith ("005000", sale.Rrn);
@@ -367,7 +386,7 @@ public class ZenvaZoTests
 		Assert.Equal ((false, sale.Rrn), (again.IsSuccess, again.Rrn));
 		Assert.True (ttk.Settlement ("batch").IsSuccess);
 		Assert.Equal ("Nothing to settle", ttk.Settlement ("batch").ErrorMsg);
-		Assert.Equal (new [] { "Connected False", "Connected True", "WaitingForCard" }, listener.Log);
+		Assert.Equal (new [] { "Connected False", "Connected True", "WaitingForCard event" }, listener.Log);
 		Assert.Equal (100m, SyvavioPaymentSdk.Card.Balance);
 	}
 

@@ -376,6 +376,7 @@ namespace StandIn.Libraries
 				foreach (var s in setters)
 					Jvm.Define (cls, s, (self, a) => { self [Jvm.PropertyName (s, 1)] = a [0]; return self; });
 			Jvm.Define (P + "PaymentContext", "getAmountBig", (self, a) => BigDecimal (Decimal (self ["Amount"])));
+			Jvm.Define (P + "PaymentContext", "getAmountCashGotBig", (self, a) => BigDecimal (Decimal (self ["AmountCashGot"])));
 			Jvm.Define (P + "ReversePaymentContext", "getReturnAmountBig", (self, a) => self ["ReturnAmount"] == null ? null : BigDecimal (Decimal (self ["ReturnAmount"])));
 			// custom reader params name the settings to update
 			Jvm.Define (SoftposSettings, "updateFromCustomParams", (self, a) => {
@@ -397,10 +398,12 @@ namespace StandIn.Libraries
 		}
 
 		static int sequence;
-		static readonly Dictionary<string, Sale> sales = new Dictionary<string, Sale> ();
+		// each device keeps its own sales: the SoftPOS app, the TTK terminal, the PaymentController
+		static readonly Dictionary<string, Sale> softposSales = new Dictionary<string, Sale> (), ttkSales = new Dictionary<string, Sale> (),
+			controllerSales = new Dictionary<string, Sale> ();
 
-		/// <summary>Charges the card: null when done (with the RRN out), else the reason it was declined.</summary>
-		static string Charge (decimal amount, out string rrn)
+		/// <summary>Charges the card and records the sale in the device's sales: null when done (with the RRN out), else the reason it was declined.</summary>
+		static string Charge (Dictionary<string, Sale> sales, decimal amount, out string rrn)
 		{
 			rrn = null;
 			if (amount <= 0)
@@ -416,7 +419,7 @@ namespace StandIn.Libraries
 		}
 
 		/// <summary>Returns part or all of a sale to its card (a void returns what is left and closes the sale).</summary>
-		static string Reverse (string rrn, decimal? amount, bool isVoid)
+		static string Reverse (Dictionary<string, Sale> sales, string rrn, decimal? amount, bool isVoid)
 		{
 			if (rrn == null || !sales.TryGetValue (rrn, out var s))
 				return "No such transaction: " + rrn;
@@ -449,6 +452,7 @@ namespace StandIn.Libraries
 			public int Sequence;
 			public string MifareAddress, MifareKey;
 			public bool MifareVerified;
+			public (string type, decimal amount, string currency)? Requested; // what setAmount gave, asked for by onRequestSetAmount
 		}
 
 		static QposState QposOf (JObject self) => (QposState) (self.State ??= new QposState ());
@@ -479,8 +483,16 @@ namespace StandIn.Libraries
 				return null;
 			});
 			Jvm.Define (Qpos, "isConnected", (self, a) => QposOf (self).Connected);
-			Jvm.Define (Qpos, "startEMVTransaction", (self, a) => { QposTransaction (self, (double) a [1], false); return null; });
-			Jvm.Define (Qpos, "startNFCTransaction", (self, a) => { QposTransaction (self, (double) a [1], true); return null; });
+			Jvm.Define (Qpos, "startEMVTransaction", (self, a) => { QposTransaction (self, (JObject) a [0], (double) a [1], false); return null; });
+			Jvm.Define (Qpos, "startNFCTransaction", (self, a) => { QposTransaction (self, (JObject) a [0], (double) a [1], true); return null; });
+			// setAmount (transaction type, amount, currency code: ISO 4217 numeric, an int the reader does not read), found by its signature
+			Jvm.Define (Qpos, "setAmount.(Libox/pro/sdk/external/hardware/reader/IReaderHandler$ChipTransactionType;DLjava/lang/String;I)V", (self, a) => {
+				var currency = (string) a [2];
+				if (currency != null && !(currency.Length is > 0 and <= 3 && currency.All (char.IsAsciiDigit)))
+					throw IllegalArgument ("Not an ISO 4217 numeric currency code: " + currency);
+				QposOf (self).Requested = (((JObject) a [0])?.EnumName, (decimal) (double) a [1], currency);
+				return null;
+			});
 
 			Jvm.Define (Qpos, "setMifareBlockaddr", (self, a) => QposOf (self).MifareAddress = (string) a [0]);
 			Jvm.Define (Qpos, "setMifareKeyValue", (self, a) => QposOf (self).MifareKey = (string) a [0]);
@@ -578,10 +590,9 @@ namespace StandIn.Libraries
 		static JObject Result (string name) => Constant (Listener + "TransactionResult", name);
 
 		/// <summary>A transaction on the QPOS reader for the card presented, reported to its listener.</summary>
-		static void QposTransaction (JObject self, double amountGiven, bool nfc)
+		static void QposTransaction (JObject self, JObject typeGiven, double amountGiven, bool nfc)
 		{
 			var l = self ["readerListener"];
-			var amount = (decimal) amountGiven;
 			if (!QposOf (self).Connected) {
 				Notify (l, "onError");
 				return;
@@ -593,7 +604,7 @@ namespace StandIn.Libraries
 				Notify (l, "onEMVFinished", Result ("TIMEOUT"), null);
 				return;
 			}
-			if (nfc && !card.Contactless) {
+			if (nfc && (!card.Contactless || self ["AcceptNFC"] is false)) {
 				Notify (l, "onEMVFinished", Result ("NFC_NOT_SUPPORTED"), null);
 				return;
 			}
@@ -601,6 +612,11 @@ namespace StandIn.Libraries
 				Notify (l, "onCardSwiped", MaskedPan (card.Pan));
 			else
 				Notify (l, nfc ? "onNFCDetected" : "onEMVInserted");
+			// the reader asks the handler for the amount (a caller's subclass answers with setAmount); unanswered, the start call's values stand
+			QposOf (self).Requested = null;
+			Jvm.Call (self, "onRequestSetAmount");
+			var (type, amount, currency) = QposOf (self).Requested ?? (typeGiven?.EnumName, (decimal) amountGiven, null);
+			var refund = type == "RETURN" || type == "CANCEL"; // gives the amount back to the card
 			if (amount <= 0) {
 				Notify (l, "onEMVFinished", Result ("ZERO_TRAN_EMV"), null);
 				return;
@@ -625,9 +641,11 @@ namespace StandIn.Libraries
 			Notify (l, "onHashPanReceived", Hex (SHA256.HashData (Encoding.ASCII.GetBytes (card.Pan))));
 			var seq = ++QposOf (self).Sequence;
 			var minor = decimal.Round (amount * 100m).ToString ("000000000000", CultureInfo.InvariantCulture);
-			var request = Tlv ((0x5A, Bcd (card.Pan)), (0x5F24, Bcd (card.Expiry + "31")), (0x9F02, Bcd (minor)), (0x50, Encoding.ASCII.GetBytes (app)),
-				(0x9F41, Bcd (seq.ToString ("00000000", CultureInfo.InvariantCulture))),
-				(0x9F26, SHA256.HashData (Encoding.ASCII.GetBytes (card.Pan + minor + seq)).Take (8).ToArray ()));
+			// 9C transaction type: 00 a sale, 20 a return (refund), 02 a cancel; 5F2A the currency when setAmount gave one
+			var request = Tlv ((0x5A, Bcd (card.Pan)), (0x5F24, Bcd (card.Expiry + "31")), (0x9F02, Bcd (minor)), (0x9C, new byte [] { (byte) (type == "RETURN" ? 0x20 : type == "CANCEL" ? 0x02 : 0x00) }))
+				.Concat (currency == null ? Array.Empty<byte> () : Tlv ((0x5F2A, Bcd (currency))))
+				.Concat (Tlv ((0x50, Encoding.ASCII.GetBytes (app)), (0x9F41, Bcd (seq.ToString ("00000000", CultureInfo.InvariantCulture))),
+					(0x9F26, SHA256.HashData (Encoding.ASCII.GetBytes (card.Pan + minor + seq)).Take (8).ToArray ()))).ToArray ();
 			// the host's answer (from the listener) carries the authorisation response code, tag 8A
 			var answer = Notify (l, "onProcessOnline", Hex (request)) as string;
 			string code;
@@ -637,9 +655,9 @@ namespace StandIn.Libraries
 				Notify (l, "onEMVFinished", Result ("ERROR"), null);
 				return;
 			}
-			var approved = code == "00" && amount <= card.Balance;
+			var approved = code == "00" && (refund || amount <= card.Balance);
 			if (approved)
-				card.Balance -= amount;
+				card.Balance += refund ? amount : -amount;
 			Notify (l, "onEMVFinished", Result (code == "" ? "TERMINATED" : approved ? "APPROVED" : "DECLINED"),
 				Hex (request.Concat (Tlv ((0x8A, Encoding.ASCII.GetBytes (code == "" ? "Z3" : approved ? code : code == "00" ? "51" : code)))).ToArray ()));
 		}
@@ -667,15 +685,15 @@ namespace StandIn.Libraries
 			Jvm.Define (Softpos, "sale", (self, a) => SoftposOperation (self, () => {
 				var ctx = (JObject) a [0];
 				Notify (self ["Listener"], "onNFCDetected");
-				return Charge (Decimal (ctx ["Amount"]), out var rrn) is string error ? (error, null) : (null, rrn);
+				return Charge (softposSales, Decimal (ctx ["Amount"]), out var rrn) is string error ? (error, null) : (null, rrn);
 			}));
 			Jvm.Define (Softpos, "refund", (self, a) => SoftposOperation (self, () => {
 				var ctx = (JObject) a [0];
-				return (Reverse (ctx ["TransactionID"] as string, ctx ["ReturnAmount"] == null ? null : Decimal (ctx ["ReturnAmount"]), false), ctx ["TransactionID"] as string);
+				return (Reverse (softposSales, ctx ["TransactionID"] as string, ctx ["ReturnAmount"] == null ? null : Decimal (ctx ["ReturnAmount"]), false), ctx ["TransactionID"] as string);
 			}));
 			Jvm.Define (Softpos, "void_", (self, a) => SoftposOperation (self, () => {
 				var ctx = (JObject) a [0];
-				return (Reverse (ctx ["TransactionID"] as string, null, true), ctx ["TransactionID"] as string);
+				return (Reverse (softposSales, ctx ["TransactionID"] as string, null, true), ctx ["TransactionID"] as string);
 			}));
 			Jvm.Define (Softpos, "createLinkedCard", (self, a) => {
 				var r = SoftposOperation (self, () => Card == null ? ("No card presented", null) : (null, null));
@@ -722,15 +740,15 @@ namespace StandIn.Libraries
 			});
 			Jvm.Define (Ttk, "sale", (self, a) => TtkRun (self, d => {
 				Notify (self ["Listener"], "onWaitingForCard");
-				return Charge (Decimal (d [3]), out var rrn) is string error ? (error, null) : (null, rrn);
+				return Charge (ttkSales, Decimal (d [3]), out var rrn) is string error ? (error, null) : (null, rrn);
 			}));
-			Jvm.Define (Ttk, "refund", (self, a) => TtkRun (self, d => (Reverse (d [4] as string, Decimal (d [3]), false), d [4] as string)));
-			Jvm.Define (Ttk, "void_", (self, a) => TtkRun (self, d => (Reverse (d [4] as string, null, true), d [4] as string)));
+			Jvm.Define (Ttk, "refund", (self, a) => TtkRun (self, d => (Reverse (ttkSales, d [4] as string, Decimal (d [3]), false), d [4] as string)));
+			Jvm.Define (Ttk, "void_", (self, a) => TtkRun (self, d => (Reverse (ttkSales, d [4] as string, null, true), d [4] as string)));
 			Jvm.Define (Ttk, "settlement", (self, a) => {
 				if (!(self ["Connected"] is true))
 					return Outcome (TtkResult, "TTK terminal is not connected", null);
-				var open = sales.Count;
-				sales.Clear ();
+				var open = ttkSales.Count;
+				ttkSales.Clear ();
 				return Outcome (TtkResult, open == 0 ? "Nothing to settle" : null, null);
 			});
 		}
@@ -805,7 +823,7 @@ namespace StandIn.Libraries
 			}
 			var id = Hex (SHA256.HashData (Encoding.ASCII.GetBytes (card.Pan + Amount (amount) + sequence))).Substring (0, 16);
 			Notify (l, "onTransactionStarted", id);
-			if (Charge (amount, out var rrn) is string declined) {
+			if (Charge (controllerSales, amount, out var rrn) is string declined) {
 				Notify (l, "onError", Error ("EMV_DECLINED"), declined);
 				return;
 			}
