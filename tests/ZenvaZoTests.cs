@@ -253,6 +253,10 @@ public class ZenvaZoTests
 		Assert.Equal ("EMVFinished TIMEOUT ", Run (false, 5));
 		Card ("4000000000000002", 100, null, "A", "B");
 		Assert.Equal ("EMVFinished NFC_NOT_SUPPORTED ", Run (true, 5));
+		SyvavioPaymentSdk.Card.Contactless = true;
+		reader.SetAcceptNFC (false);  // a contactless card, while the reader does not accept NFC
+		Assert.Equal ("EMVFinished NFC_NOT_SUPPORTED ", Run (true, 5));
+		reader.SetAcceptNFC (true);
 		Assert.Equal ("EMVFinished SELECT_APP_FAIL ", Run (false, 5));
 		Assert.Equal ("EMVFinished ZERO_TRAN_EMV ", Run (false, 0));
 		listener.Application = 0;
@@ -361,6 +365,10 @@ public class ZenvaZoTests
 		Assert.True (pos.Void_ (new ReversePaymentContext { TransactionID = sale.Rrn }).IsSuccess);
 		Assert.Contains ("already voided", pos.Void_ (new ReversePaymentContext { TransactionID = sale.Rrn }).ErrorMsg);
 		Assert.Contains ("No such transaction", pos.Refund (new ReversePaymentContext { TransactionID = "nope" }).ErrorMsg);
+		var ttk = TtkClient.GetInstance (Context, new Listener ());  // the TTK terminal keeps its own sales
+		ttk.Start ();
+		ttk.SetTransactionData ("t", 1, "643", new Java.Math.BigDecimal ("5"), pos.Sale (new PaymentContext { Amount = 5 }).Rrn, null);
+		Assert.Contains ("No such transaction", ttk.Refund ().ErrorMsg);
 	}
 
 	// ---------------------------------------------------------------- Z5 TTK terminal
