@@ -61,6 +61,9 @@ public class MeltaFenTests
 		Assert.Equal ("BLUETOOTH", fptr.Get_DeviceSingleSetting (K.SettingPort));
 		Assert.Equal ("61", fptr.Get_DeviceSingleSetting (K.SettingModel));
 		Assert.Equal ("115200", fptr.Get_DeviceSingleSetting (K.SettingBaudrate));
+		fptr.Put_DeviceSingleSetting (K.SettingModel, K.ModelZendaren91f);
+		fptr.ApplySingleSettings ();
+		Assert.NotEqual (K.ModelZendaren20f.ToString (), fptr.Get_DeviceSingleSetting (K.SettingModel)); // a 91F is not taken for a 20F
 		Assert.Equal (0, fptr.Put_DeviceEnabled (true));
 		Assert.True (fptr.Get_DeviceEnabled ());
 

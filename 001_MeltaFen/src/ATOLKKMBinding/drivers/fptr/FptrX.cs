@@ -213,7 +213,7 @@ namespace Com.Zendaren.Drivers.Fptr
 			[Register ("MODEL_ZENDAREN_90F")]
 			public const int ModelZendaren90f = (int) 72;
 			[Register ("MODEL_ZENDAREN_91F")]
-			public const int ModelZendaren91f = (int) 81;
+			public const int ModelZendaren91f = (int) 82;
 			[Register ("MODEL_ZENDAREN_92F")]
 			public const int ModelZendaren92f = (int) 84;
 			[Register ("MODEL_EVOTOR_ST2F")]
